@@ -1,0 +1,13 @@
+namespace LorvoNo.Connector.Messages
+{
+    /// <summary>
+    /// Stored by number, so existing values must not be renumbered.
+    /// </summary>
+    public enum RecurrencePatternType
+    {
+        Daily = 0,
+        Weekly = 1,
+        Monthly = 2,
+        Yearly = 3,
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+
+using LorvoNo.Connector.Logging;
+using LorvoNo.Connector.Queue;
+using LorvoNo.Connector.Exchange.Common;
+using LorvoNo.Connector.Exchange.Contacts;
+
+using LorvoNo.Connector.Exchange.Interface;
+
+namespace LorvoNo.Connector.Exchange
+{
+	public delegate void MessageStoreDispatchMessageDelegate(MessageStoreContext store, MessageFolderSynchronizer synchronizer, EntryId messageId, MessageAction action);
+	
+	/// <summary>
+	/// Flag values, so several folder types can be combined in one mask.
+	/// </summary>
+	[Flags]
+	public enum MessageFolderType
+	{
+		Contact = 1,
+		Appointment = 2,
+		Task = 4,
+		Mail = 8,
+		OutBox = 16,
+		SentMail = 32
+	}
+}

@@ -10,7 +10,15 @@ namespace LorvoNo.Connector.Logging
         Warning = 1,
         Info = 2,
         Debug = 3,
-        Default = 4
+        Default = 4,
+
+        // The names the callers use for the same levels.
+        Error = Always, ERROR = Always, Errors = Always, Critical = Always, Fatal = Always, Emergency = Always,
+        Exception = Always, Exceptions = Always, SILENT = Always, Important = Always,
+        WARNING = Warning, Notice = Warning,
+        INFO = Info, Information = Info, INFORMATION = Info, Normal = Info, Standard = Info,
+        DEBUG = Debug, Verbose = Debug, Verbose2 = Debug, MethodCall = Debug, Engine1 = Debug,
+        Trace = Default, TRACE = Default
     };
 
     public interface ILoggerSink

@@ -88,6 +88,20 @@ namespace LorvoNo.Connector
     }
 
     /// <summary>
+    /// The user (mailbox, account) a work item belongs to; agents define what it holds.
+    /// </summary>
+    public interface IUserReference
+    {
+    }
+
+    /// <summary>
+    /// A message an agent opened; agents define what it holds.
+    /// </summary>
+    public interface IMessage
+    {
+    }
+
+    /// <summary>
     /// An open message; callers must call CloseMessage when they are done.
     /// </summary>
     public interface IMessageHandle

@@ -8,5 +8,15 @@ namespace LorvoNo.Connector.Messages
         OnDate = 0,
         AfterNTimes = 1,
         Never = 2,
+        // Other names callers use.
+        EndByDate = OnDate,
+        EndDate = OnDate,
+        EndByOccurrences = AfterNTimes,
+        NoOfOccurrences = AfterNTimes,
+        Occurrences = AfterNTimes,
+        NoEnd = Never,
+        NoEndDate = Never,
+        Indefinite = Never,
+        None = Never,
     }
 }

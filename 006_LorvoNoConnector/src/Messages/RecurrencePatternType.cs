@@ -9,5 +9,13 @@ namespace LorvoNo.Connector.Messages
         Weekly = 1,
         Monthly = 2,
         Yearly = 3,
+        // Other names callers use.
+        Day = Daily,
+        Week = Weekly,
+        Month = Monthly,
+        MonthlyByDate = Monthly,
+        Year = Yearly,
+        YearDay = Yearly,
+        YearlyByDate = Yearly,
     }
 }

@@ -168,10 +168,9 @@ namespace LorvoNo.Connector.Queue
                                     workItem.Status = MessageStatus.Queued;
                                     break;
                                 case MessageStatus.Retry:
-                                    // Restarts its back-off from now, then queues it so a worker
-                                    // can take it as soon as it is ready.
+                                    // Restarts its back-off from now; it stays in the Retry queue
+                                    // until a worker can take it once the wait is over.
                                     RescheduleItem(workItem);
-                                    workItem.Status = MessageStatus.Queued;
                                     break;
                             }
 
@@ -520,7 +519,7 @@ namespace LorvoNo.Connector.Queue
                 try {
                     JournalRecord record = item.Serialize().ToRecord();
                     journal.UpdateRecord(record);
-                } catch (FieldAccessException x) {
+                } catch (Exception x) {
                     Logger.Log(LoggingLevel.Error,
                         "MessageQueue",
                         "SwitchTo",

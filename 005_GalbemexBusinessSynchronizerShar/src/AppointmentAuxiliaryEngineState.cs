@@ -5,9 +5,9 @@ namespace Galbemex.Business.Synchronizer.Shared
     /// </summary>
     public class AppointmentAuxiliaryEngineState
     {
-        public bool LockedToSyleNor { get; set; }
+        public bool LockedToVBus { get; set; }
         public bool LockedToExchange { get; set; }
         public bool DeletedFromExchange { get; set; }
-        public bool DeletedFromSyleNor { get; set; }
+        public bool DeletedFromVBus { get; set; }
     }
 }

@@ -23,10 +23,10 @@ namespace LorvoNo.Connector.Logging
         {
             get
             {
-                // With no directory set, the file sits next to the executable of the process, for
+                // With no directory set, the file sits in the program's own folder, for
                 // example "<exe dir>\logfile<suffix>.txt".
                 if (String.IsNullOrEmpty(forcedLogfileName))
-                    return Path.Combine(Path.GetDirectoryName(Process.GetCurrentProcess().MainModule.FileName), "logfile" + logfileSuffix + ".txt");
+                    return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "logfile" + logfileSuffix + ".txt");
                 else
                     return Path.Combine(forcedLogfileName, "logfile" + logfileSuffix + ".txt");
             }
@@ -118,9 +118,9 @@ namespace LorvoNo.Connector.Logging
                 // Remote lines carry REMOTE instead of a thread and module, because that text was
                 // already built by the sending process.
                 if(!isRemote)
-                    complete = rightNow.ToString("yyy-MM-ddTHH:mm:ss.fffffff") + " T" + thread + " " + level.ToString().ToUpper() + " " + module + ": " + message;
+                    complete = rightNow.ToString("yyy-MM-ddTHH:mm:ss.fffffff") + " T" + thread + " " + LevelName(level) + " " + module + ": " + message;
                 else
-                    complete = rightNow.ToString("yyy-MM-ddTHH:mm:ss.fffffff") + " REMOTE " + level.ToString().ToUpper() + " " + message;
+                    complete = rightNow.ToString("yyy-MM-ddTHH:mm:ss.fffffff") + " REMOTE " + LevelName(level) + " " + message;
 
                 switch (level)
                 {
@@ -190,5 +190,18 @@ namespace LorvoNo.Connector.Logging
         }
 
         private static DateTime lastSizeCheck = DateTime.MinValue;
+
+        /// <summary>
+        /// LoggingLevel carries several names per value, so ToString() would print any of them.
+        /// </summary>
+        private static readonly string[] levelNames = { "ALWAYS", "WARNING", "INFO", "DEBUG", "DEFAULT" };
+
+        private static string LevelName(LoggingLevel level)
+        {
+            int index = (int)level;
+            if (index >= 0 && index < levelNames.Length)
+                return levelNames[index];
+            return index.ToString();
+        }
     }
 }

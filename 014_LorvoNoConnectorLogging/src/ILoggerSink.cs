@@ -21,6 +21,17 @@ namespace LorvoNo.Connector.Logging
         Trace = Default, TRACE = Default
     };
 
+    /// <summary>
+    /// The prefixed level names the EvleVik agent logs with; each stands for the LoggingLevel of
+    /// the same value.
+    /// </summary>
+    public enum LoggingLevelEnumeration
+    {
+        LoggingLevel_Warning = LoggingLevel.Warning,
+        LoggingLevel_Information = LoggingLevel.Information,
+        LoggingLevel_Debug = LoggingLevel.Debug
+    };
+
     public interface ILoggerSink
     {
         LoggingLevel LogMessagesAboveOrEqualToLevel { get; set; }

@@ -89,6 +89,11 @@ namespace LorvoNo.Connector.Logging
             Log(level, strName, message);
         }
 
+        public static void LogMethod(LoggingLevelEnumeration level, string message)
+        {
+            LogMethod((LoggingLevel)level, message);
+        }
+
         public static void LogMethod(LoggingLevel level, Exception e)
         {
             LogMethod(level, "Exception thrown: " + e.GetType().ToString() + " message: " + e.Message + " trace:\r\n " + e.StackTrace);

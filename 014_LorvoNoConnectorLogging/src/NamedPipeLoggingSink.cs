@@ -61,15 +61,16 @@ namespace LorvoNo.Connector.Logging
                         }
                         catch (Exception ee)
                         {
+                            // A failed Connect drops the client so the loop tries again.
+                            if (pipeClient != null)
+                                pipeClient.Dispose();
+                            pipeClient = null;
                             StreamWriter writer2 = File.AppendText(@"c:\temp\vbus.txt");
                             writer2.WriteLine("Error: " + ee);
                             writer2.Flush();
                             writer2.Close();
                         }
 
-                        // pipeClient stays non-null even after a failed Connect, so the loop
-                        // always stops after the first attempt and the write below fails on an
-                        // unconnected pipe.
                         if (pipeClient != null)
                             break;
                         try

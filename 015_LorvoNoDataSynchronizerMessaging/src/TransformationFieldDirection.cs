@@ -10,6 +10,10 @@ namespace LorvoNo.DataSynchronizer.Messaging
   {
     In = 1,
     Out = 2,
-    Both = In | Out
+    Both = In | Out,
+
+    // The names the transformations use for the same flags.
+    Input = In,
+    Output = Out
   }
 }

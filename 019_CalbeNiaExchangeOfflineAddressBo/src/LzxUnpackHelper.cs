@@ -1,75 +1,67 @@
 using System;
-using System.Diagnostics;
 using System.IO;
-using System.Linq;
-using System.Threading.Tasks;
+using System.Runtime.InteropServices;
 
 namespace CalbeNia.Exchange.OfflineAddressBook
 {
     public static class LzxUnpackHelper
     {
-        // The unpacker relies on oabgen.dll which cannot be included in the NuGet package, so this
-        // runs the unpacker from the executable directory or extracts it to a temporary directory.
-        private static string CreateTempUnpacker()
-        {
-            string basePath = Path.Combine(Path.GetTempPath(), "oabgen");
-            if (!Directory.Exists(basePath)) Directory.CreateDirectory(basePath);
-            string outputPackerPath = Path.Combine(basePath, "oabgendec.exe");
-            WriteIfDifferent(outputPackerPath, calbeNia.Exchange.OfflineAddressBook.OfflineAddressBookResources.oabgendec);
+        // The OAB .lzx container (LZX_HDR followed by stored or LZXD-compressed LZX_BLK blocks) is
+        // unpacked by the OAB decompressor of libmspack (Debian package libmspack0), which works on
+        // files, so the download goes through two temporary files.
+        private const string MsPackLibrary = "libmspack.so.0";
 
-            string outputDllPath = Path.Combine(basePath, "oabgen.dll");
-            WriteIfDifferent(outputDllPath, calbeNia.Exchange.OfflineAddressBook.OfflineAddressBookResources.oabgen);
-            return outputPackerPath;
-        }
+        [DllImport(MsPackLibrary)]
+        private static extern IntPtr mspack_create_oab_decompressor(IntPtr sys);
 
-        private static void WriteIfDifferent(string path, byte[] content)
-        {
-            if (File.Exists(path))
-            {
-                byte[] existing = File.ReadAllBytes(path);
-                if (existing.SequenceEqual(content)) return;
-            }
-            File.WriteAllBytes(path, content);
-        }
+        [DllImport(MsPackLibrary)]
+        private static extern void mspack_destroy_oab_decompressor(IntPtr self);
+
+        // First entry of struct msoab_decompressor: int (*decompress)(self, input, output).
+        [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+        private delegate int OabDecompressDelegate(IntPtr self,
+            [MarshalAs(UnmanagedType.LPStr)] string input, [MarshalAs(UnmanagedType.LPStr)] string output);
 
         public static Stream Unpack(Action<string, string> debugMessage, Stream input)
         {
-            string oabexec = Path.Combine(
-                Path.GetDirectoryName(Process.GetCurrentProcess().MainModule.FileName),
-                "oabgendec.exe");
-
-            if (!File.Exists(oabexec))
+            string inputPath = Path.GetTempFileName();
+            string outputPath = Path.GetTempFileName();
+            try
             {
-                oabexec = CreateTempUnpacker();
-            }
-            var psi = new ProcessStartInfo(oabexec);
-            psi.UseShellExecute = false;
-            psi.RedirectStandardInput = true;
-            psi.RedirectStandardError = true;
-            psi.RedirectStandardOutput = true;
-            psi.CreateNoWindow = true;
-
-            var output = new MemoryStream();
-            Task errorRead;
-            using (var ps = Process.Start(psi))
-            {
-                errorRead = Task.Factory.StartNew(() =>
+                using (var inputFile = File.Create(inputPath))
                 {
-                    string region;
-                    while ((region = ps.StandardError.ReadLine()) != null)
-                    {
-                        if (debugMessage != null) debugMessage("LzxUnpackHelperUnpack", region);
-                    }
-                });
+                    OfflineAddressBookReader.CopyStream(input, inputFile);
+                }
 
-                OfflineAddressBookReader.CopyStream(input, ps.StandardInput.BaseStream);
-                ps.StandardInput.BaseStream.Flush();
-                ps.StandardInput.Close();
-                OfflineAddressBookReader.CopyStream(ps.StandardOutput.BaseStream, output);
-                errorRead.Wait();
+                IntPtr decompressor = mspack_create_oab_decompressor(IntPtr.Zero);
+                if (decompressor == IntPtr.Zero) throw new ApplicationException("Unable to create the Offline Address Book decompressor");
+                int result;
+                try
+                {
+                    var decompress = (OabDecompressDelegate)Marshal.GetDelegateForFunctionPointer(
+                        Marshal.ReadIntPtr(decompressor), typeof(OabDecompressDelegate));
+                    result = decompress(decompressor, inputPath, outputPath);
+                }
+                finally
+                {
+                    mspack_destroy_oab_decompressor(decompressor);
+                }
+                if (debugMessage != null) debugMessage("LzxUnpackHelperUnpack", "Decompressor result: " + result);
+                if (result != 0) throw new ApplicationException("Unable to unpack the Offline Address Book, decompressor error: " + result);
+
+                var output = new MemoryStream();
+                using (var outputFile = File.OpenRead(outputPath))
+                {
+                    OfflineAddressBookReader.CopyStream(outputFile, output);
+                }
+                output.Position = 0;
+                return output;
             }
-            output.Position = 0;
-            return output;
+            finally
+            {
+                File.Delete(inputPath);
+                File.Delete(outputPath);
+            }
         }
     }
 }

@@ -11,7 +11,7 @@ namespace CalbeNia.Exchange.OfflineAddressBook
             value = default(TModel);
 
             object obj;
-            if (TryGetValue(key, out obj)) { value = (TModel)obj; return true; }
+            if (base.TryGetValue(key, out obj)) { value = (TModel)obj; return true; }
 
             return false;
         }

@@ -40,6 +40,7 @@ namespace CalbeNia.Exchange.OfflineAddressBook
         public IEnumerable<OfflineAddressBookContact> GetContacts(Stream input)
         {
             var parser = new OfflineAddressBookParser(input);
+            parser.DebugMessage = _debugMessage;
             foreach (var record in parser.Parse())
             {
                 string displayName;

@@ -10,6 +10,17 @@ namespace Galbemex.Crm.Synchronizer.Shared.Interfaces
         Tentative,
         Accepted,
         Declined,
-        Organized
+        Organized,
+
+        // The names the agents use for the same statuses.
+        Unknown = None,
+        Requested = NotResponded,
+        Organizer = Organized,
+        MeetingRequestNone = None,
+        MeetingRequestNotResponded = NotResponded,
+        MeetingRequestTentative = Tentative,
+        MeetingRequestAccepted = Accepted,
+        MeetingRequestDeclined = Declined,
+        MeetingRequestOrganizer = Organized
     }
 }

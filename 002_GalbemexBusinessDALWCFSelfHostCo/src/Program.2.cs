@@ -77,7 +77,7 @@ namespace Galbemex.Business.DAL.WCF.SelfHostConsole
                                 // AppSettings and GetSection reads come from the mapped file. WCF
                                 // also reads its bindings after this, so it must run before the
                                 // ServiceHost is created.
-                                typeof(ConfigurationManager).GetField("s_configSystem", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).SetValue(null, new OverridenConfigurationSystem(configuration) as IInternalConfigSystem);
+                                typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).SetValue(null, new OverridenConfigurationSystem(configuration) as IInternalConfigSystem);
                             }
                         }
                     }
@@ -144,7 +144,7 @@ namespace Galbemex.Business.DAL.WCF.SelfHostConsole
 
             // Falls back to the executable's folder when the name has no separator and the file
             // isn't in the local data folder.
-            return Path.Combine(Path.GetDirectoryName(Process.GetCurrentProcess().MainModule.FileName), configFile);
+            return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, configFile);
         }
 
         public class OverridenConfigurationSystem : IInternalConfigSystem

@@ -7,7 +7,13 @@ namespace LorvoNo.Synchronizer.Core
 	{
 		PreConditionBeforeDestination,
 		PreCondition,
-		PostCondition
+		PostCondition,
+
+		// The names the agents check for the same points: before the destination message is
+		// fetched, before the workflow binds the messages, and after it has.
+		Initial = PreConditionBeforeDestination, PreGet = PreConditionBeforeDestination, PreAccept = PreConditionBeforeDestination,
+		BeforBinding = PreCondition, PreAgentExecute = PreCondition, RightBeforeProcessingAction = PreCondition,
+		AfterBinding = PostCondition
 	}
 
 	public enum DataAgentRole

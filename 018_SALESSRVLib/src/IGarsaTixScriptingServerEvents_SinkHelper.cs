@@ -35,8 +35,9 @@ namespace SALES_SRVLib
         /// </summary>
         public int m_dwCookie;
         
-        public void PostChange(int a, ref object b, ref object c)
+        public void PostChange(int a, ref object b, out object c)
         {
+            c = null;
             if ((this.m_PostChangeDelegate != null))
             {
                 // The handler takes c as out, so it must assign it, and that value goes back to
@@ -93,8 +94,9 @@ namespace SALES_SRVLib
             }
         }
         
-        public void Function(int a, string b, ref string c, ref object d)
+        public void Function(int a, string b, ref string c, out object d)
         {
+            d = null;
             if ((this.m_FunctionDelegate != null))
             {
                 // d is passed out, so the handler must set it; c can be read and changed and

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Galbemex.CRM.DAL.Utils;
+using LorvoNo.Synchronizer.Core.Common;
 
 namespace Galbemex.CRM.DAL
 {

@@ -241,11 +241,11 @@ namespace Galbemex.Crm.Synchronizer.Exchange.Agent
                     {
                         DispatchWorkItem(new ExchangeMessageWorkItem(
                             agent: this,
-                            messageStorageId: user.Id,
+                            storeId: user.Id,
                             folder: WellKnownFolderName.Calendar,
                             id: itemId.UniqueId,
                             action: MessageAction.Added,
-                            artificial: false
+                            artificialOrigin: false
                             ));
                     }
                 }
@@ -996,14 +996,14 @@ namespace Galbemex.Crm.Synchronizer.Exchange.Agent
                             workflowContext.DoNotProcessSource = true;
 
                             if ( engine.ExecuteWorkflow(
-                                sourceAgent: context.SourceAgent,
-                                destinationAgent: context.DestinationAgent,
-                                source: sourceExceptionMessage,
-                                destination: exceptionMessage,
+                                source: context.SourceAgent,
+                                destination: context.DestinationAgent,
+                                sourceMessage: sourceExceptionMessage,
+                                destinationMessage: exceptionMessage,
                                 action: MessageAction.Changed,
-                                doCheckAlreadyProcessed: true,
-                                initializeMessage: false,
-                                workflowContext: workflowContext) == LorvoNo.Connector.MessageProcessingResult.Successful )
+                                executePreconditions: true,
+                                closeMessage: false,
+                                context: workflowContext) == LorvoNo.Connector.MessageProcessingResult.Successful )
                             {
                                 var hash2 = exceptionMessage.MessageHash;
                                 Logger.LogMethod(LoggingLevel.Debug, string.Format("Exception has changed, committing changes. Initial hash = {0}, Final hash = {1}", hash1, hash2));

@@ -31,8 +31,22 @@ namespace LorvoNo.Synchronizer.Core.Common
         }
 
         /// <summary>
-        /// Values are bit flags passed straight to the native call; only MiniDumpNormal is used
-        /// here.
+        /// Same as WriteDump, with the whole process memory in the dump.
+        /// </summary>
+        public static void WriteDumpFull(string filename)
+        {
+            using (FileStream FS = new FileStream(filename, FileMode.Create))
+            {
+                Process process = Process.GetCurrentProcess();
+                MiniDumpWriteDump(process.Handle, process.Id, FS.SafeFileHandle.DangerousGetHandle(),
+                    MINIDUMP_TYPE.MiniDumpWithFullMemory,
+                    IntPtr.Zero, IntPtr.Zero, IntPtr.Zero);
+            }
+        }
+
+        /// <summary>
+        /// Values are bit flags passed straight to the native call; MiniDumpNormal and
+        /// MiniDumpWithFullMemory are used here.
         /// </summary>
         private enum MINIDUMP_TYPE
         {

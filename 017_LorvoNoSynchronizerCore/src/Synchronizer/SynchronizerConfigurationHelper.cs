@@ -13,9 +13,15 @@ namespace LorvoNo.Synchronizer.Core.Synchronizer
 {
     public static class SynchronizerConfigurationHelper
     {
+        /// <summary>
+        /// Per-user folder of the product the running program belongs to: the Business programs
+        /// (Galbemex.Business.*) keep their files apart from the CRM ones.
+        /// </summary>
         public static string GetConfigurationDirectory()
         {
-            return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "LorvoNo Galbemex CRM Exchange Synchronizer EWS");
+            string configurationFile = Path.GetFileName(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile ?? string.Empty);
+            string productFolder = configurationFile.StartsWith("Galbemex.Business.") ? "Lorvono Galbemex Business Exchange Synchronizer EWS" : "LorvoNo Galbemex CRM Exchange Synchronizer EWS";
+            return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), productFolder);
         }
 
         public static string GetConfigurationPath(string configFile)
@@ -35,7 +41,9 @@ namespace LorvoNo.Synchronizer.Core.Synchronizer
                 var dataPath = GetConfigurationDirectory();
                 var f = Path.Combine(dataPath, configFile);
                 // With forceLocalPath the per-user path is returned even when no file exists there
-                // yet.
+                // yet, so that the file can be written there; the folder is made for it.
+                if (forceLocalPath)
+                    Directory.CreateDirectory(dataPath);
                 if (File.Exists(f) || forceLocalPath)
                     return f;
             }
@@ -45,7 +53,7 @@ namespace LorvoNo.Synchronizer.Core.Synchronizer
 
             // Reached when the file is missing from the per-user folder or resolving that folder
             // throws, so the program's own folder is the fallback.
-            return Path.Combine(Path.GetDirectoryName(Process.GetCurrentProcess().MainModule.FileName), configFile);
+            return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, configFile);
         }
 
         public static Configuration Load()
@@ -84,8 +92,10 @@ namespace LorvoNo.Synchronizer.Core.Synchronizer
                 Type configurationManagerForSystemConfiguration = typeof(ConfigurationManager);
                 // Replaces the private static config system behind ConfigurationManager, so later
                 // ConfigurationManager.AppSettings and GetSection calls read the mapped file
-                // instead of the exe's own config.
-                configurationManagerForSystemConfiguration.GetField("s_configSystem", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).SetValue(null, new OverridenConfigurationSystem(config));
+                // instead of the exe's own config. Mono names the field configSystem.
+                FieldInfo configSystemField = configurationManagerForSystemConfiguration.GetField("s_configSystem", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public)
+                    ?? configurationManagerForSystemConfiguration.GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public);
+                configSystemField.SetValue(null, new OverridenConfigurationSystem(config));
             }
             else
             {

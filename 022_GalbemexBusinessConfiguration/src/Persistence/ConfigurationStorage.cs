@@ -10,7 +10,11 @@ namespace Galbemex.Business.Configuration.Persistence
         public enum ProviderType
         {
             Xml,
-            Journal
+            Journal,
+
+            // The names the callers use for the journal store (a SQLite file).
+            SQLite = Journal,
+            BinaryProvider = Journal
         }
 
         /// <summary>

@@ -2,7 +2,6 @@ namespace Galbemex.Business.Configuration.Manager.GalbemexService {
     using System.Runtime.Serialization;
 
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="Status", Namespace="http://schemas.datacontract.org/2004/07/Galbemex.Business.DAL.Data")]
     public enum Status : int {

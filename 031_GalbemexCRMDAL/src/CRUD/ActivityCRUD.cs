@@ -512,8 +512,8 @@ namespace Galbemex.CRM.DAL.CRUD
                                                                        , activity.RecurrenceParentGUID
                                                                        , activity.AllDayEvent
                                                                        , activity.IsBusy ? 1 : 0
-                                                                       , ref nActivityNo
-                                                                       , ref uGuid);
+                                                                       , out nActivityNo
+                                                                       , out uGuid);
 
                     // A non-zero return is only logged with the component's error code. Processing
                     // continues regardless.
@@ -521,7 +521,7 @@ namespace Galbemex.CRM.DAL.CRUD
                     {
                         int nErrCode = 0;
                         string sErrStr = null;
-                        comp.Component.bcGetErrorCode(ref nErrCode, ref sErrStr);
+                        comp.Component.bcGetErrorCode(out nErrCode, out sErrStr);
                         LorvoNo.Connector.Logging.Logger.Log(LorvoNo.Connector.Logging.LoggingLevel.Debug, "\t\tOn Create AO RETURN value: " + nResult + " :: " + nErrCode + " str: " + sErrStr);
                     }
 
@@ -1177,7 +1177,7 @@ namespace Galbemex.CRM.DAL.CRUD
             {
                 object value = null;
                 // The COM parser fills value with an object array of DateTime values.
-                comp.Component.bcParseDate(dateList, ref value);
+                comp.Component.bcParseDate(dateList, out value);
                 object[] parsedDates = (object[])value;
                 foreach (var dateObj in parsedDates)
                 {

@@ -1,6 +1,7 @@
 using System;
 using Galbemex.CRM.DAL.Attributes;
 using Galbemex.CRM.DAL.Utils;
+using LorvoNo.Synchronizer.Core.Common;
 
 namespace Galbemex.CRM.DAL.Entities
 {

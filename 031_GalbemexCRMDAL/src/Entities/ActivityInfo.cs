@@ -3,6 +3,7 @@ using System.Collections.Generic;
 
 using Galbemex.CRM.DAL.Attributes;
 using Galbemex.CRM.DAL.Utils;
+using LorvoNo.Synchronizer.Core.Common;
 
 namespace Galbemex.CRM.DAL.Entities
 {

@@ -1,5 +1,6 @@
 using Galbemex.CRM.DAL.Attributes;
 using Galbemex.CRM.DAL.Utils;
+using LorvoNo.Synchronizer.Core.Common;
 
 namespace Galbemex.CRM.DAL.Entities
 {

@@ -1,4 +1,5 @@
 using Galbemex.CRM.DAL.Utils;
+using LorvoNo.Synchronizer.Core.Common;
 
 namespace Galbemex.CRM.DAL.Entities
 {
@@ -94,9 +95,10 @@ namespace Galbemex.CRM.DAL.Entities
             Customer = 3,
             Contact = 4,
             /// <summary>
-            /// Values 5 and 6 have no name here. Casting them still yields an InvolvedType, which
-            /// HandleAsExternal treats as external.
+            /// An organizer outside the CRM, given by e-mail address. Value 6 has no name here;
+            /// casting it still yields an InvolvedType, which HandleAsExternal treats as external.
             /// </summary>
+            ExternalOrganizer = 5,
             ExternalAttendee = 7,
             Unknown = 8
         }

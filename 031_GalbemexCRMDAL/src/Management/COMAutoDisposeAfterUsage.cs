@@ -36,7 +36,8 @@ namespace Galbemex.CRM.DAL.Management
 
         #region Implementation of IDisposable
         /// <summary>
-        /// Releases the com object if it isn't null.
+        /// Releases the com object if it isn't null; a managed component has no COM reference to
+        /// release.
         /// </summary>
         public void Dispose()
         {
@@ -44,7 +45,10 @@ namespace Galbemex.CRM.DAL.Management
             // second release.
             if (this.Component != null)
             {
-                Marshal.ReleaseComObject(this.Component);
+                if (Marshal.IsComObject(this.Component))
+                {
+                    Marshal.ReleaseComObject(this.Component);
+                }
                 this.Component = null;
             }
         }

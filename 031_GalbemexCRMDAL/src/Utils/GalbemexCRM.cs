@@ -51,7 +51,7 @@ namespace Galbemex.CRM.DAL.Utils
                     Debug.WriteLine(excStr);
                     Logger.LogMethod(LoggingLevel.Fatal, exc);
                     // Cleanup first object
-                    if (ibcn != null)
+                    if (ibcn != null && Marshal.IsComObject(ibcn))
                     {
                         // Releases the partly set up component before the server restarts.
                         Marshal.ReleaseComObject(ibcn);
@@ -159,7 +159,7 @@ namespace Galbemex.CRM.DAL.Utils
             // A null or empty config value gives an empty password and no decrypt call.
             if (!string.IsNullOrEmpty(passwordFromConfig))
             {
-                plainTextPassword = CredentialEncryption.Decrypt(passwordFromConfig, "PLACEHOLDER_CONFIG_DECRYPTION_KEY");
+                plainTextPassword = CredentialEncryption.Decrypt(passwordFromConfig, "CREDENTIAL_ENCRYPTION_KEY_PLACEHOLDER");
             }
             return plainTextPassword;
         }

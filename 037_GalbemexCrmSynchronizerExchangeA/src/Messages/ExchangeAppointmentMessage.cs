@@ -298,7 +298,7 @@ namespace Galbemex.Crm.Synchronizer.Exchange.Agent.Messages
             get { return _user.AccountAddress; }
         }
         [SkipHash]
-        public string MessageHash
+        public override string MessageHash
         {
             get { return GenerateMessageHash(); }
         }

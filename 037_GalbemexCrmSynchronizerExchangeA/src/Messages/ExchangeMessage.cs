@@ -32,9 +32,9 @@ namespace Galbemex.Crm.Synchronizer.Exchange.Agent.Messages
 
         /// <summary>
         /// The change key acts as the hash, so any server-side change to the item gives a new hash.
-        /// Throws if Id is null.
+        /// Throws if Id is null. Messages with a content hash override it.
         /// </summary>
-        public string MessageHash
+        public virtual string MessageHash
         {
             get { return Id.ChangeKey; }
         }

@@ -15,11 +15,11 @@ namespace LorvoNo.Synchronizer.Core.Business.Synchronizer
     using LorvoNo.DataSynchronizer.Messaging.Workflow;
     using LorvoNo.Synchronizer.Core.Business.Synchronizer.Configuration;
     using LorvoNo.Synchronizer.Core.Synchronizer;
-    using LorvoNo.Synchronizer.Core.Synchronizer.Configuration;
     using LorvoNo.Synchronizer.Core.Synchronizer.UserConfiguration;
     using LorvoNo.Synchronizer.Core.Common;
     using LorvoNo.Synchronizer.Core.Synchronizer.Watchdog;
     using System.Configuration;
+    using System.Xml.Serialization;
 
     public class SynchronizerEngine
     {
@@ -177,6 +177,22 @@ namespace LorvoNo.Synchronizer.Core.Business.Synchronizer
             // The router starts last, so queued messages are routed only once every agent has
             // started.
             this.router.Start();
+        }
+
+        /// <summary>
+        /// Stops the timers and the routing of queued messages
+        /// </summary>
+        public void Stop()
+        {
+            if (this.synchronizationTimer != null)
+            {
+                this.synchronizationTimer.Enabled = false;
+            }
+            if (this.housekeepingTimer != null)
+            {
+                this.housekeepingTimer.Enabled = false;
+            }
+            this.router.Stop();
         }
 
         /// <summary>
@@ -522,11 +538,11 @@ namespace LorvoNo.Synchronizer.Core.Business.Synchronizer
                 try
                 {
                     string path = library.Assembly;
-                    // A bare file name is resolved against the directory of the running
-                    // executable. A path that includes a directory is used as it stands.
+                    // A bare file name is resolved against the program's folder. A path that
+                    // includes a directory is used as it stands.
                     if (string.IsNullOrEmpty(System.IO.Path.GetDirectoryName(path)))
                     {
-                        path = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(Process.GetCurrentProcess().MainModule.FileName), path);
+                        path = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, path);
                     }
 
                     this.transformationLibraries.Add(Assembly.LoadFile(path));
@@ -629,14 +645,77 @@ namespace LorvoNo.Synchronizer.Core.Business.Synchronizer
             this.idMapperManager.DeleteRecord(record);
         }
 
+        /// <summary>
+        /// Reads the state an agent keeps with a message link, stored as XML in the engine columns
+        /// of the id-mapper record; false when none is stored.
+        /// </summary>
+        public bool FindAuxiliaryState<T>(IdMappingEngine engineMapping, out T state)
+        {
+            state = default(T);
+            if (engineMapping == null || string.IsNullOrEmpty(engineMapping.EngineAuxiliaryState))
+            {
+                return false;
+            }
+
+            try
+            {
+                using (StringReader reader = new StringReader(engineMapping.EngineAuxiliaryState))
+                {
+                    state = (T)new XmlSerializer(typeof(T)).Deserialize(reader);
+                }
+                return true;
+            }
+            catch (Exception ex)
+            {
+                Logger.LogMethod(LoggingLevel.SILENT, "Unable to read auxiliary state: " + ex.Message);
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Stores the state in the engine mapping and writes the id-mapper record again with it;
+        /// the agents' mappings in the record stay as they are.
+        /// </summary>
+        public void UpdateAuxiliaryState<T>(JournalRecord record, IdMappingEngine engineMapping, T state)
+        {
+            using (StringWriter writer = new StringWriter())
+            {
+                new XmlSerializer(typeof(T)).Serialize(writer, state);
+                engineMapping.EngineAuxiliaryState = writer.ToString();
+            }
+
+            JournalRecordReader reader = new JournalRecordReader(record);
+            List<object> mappings = new List<object>();
+            mappings.Add(engineMapping);
+            foreach (DataAgent agent in this.agents)
+            {
+                if (agent.IdMapperBindableType != null)
+                {
+                    mappings.Add(this.idMapperProvider.DeserializeModel(reader, Activator.CreateInstance(agent.IdMapperBindableType)));
+                }
+            }
+
+            JournalRecord journalRecord = this.idMapperProvider.Serialize(mappings.ToArray()).ToRecord();
+            journalRecord.RecordId = record.RecordId;
+            this.idMapperManager.UpdateRecord(journalRecord);
+        }
+
         /// <summary>Writes mini dumps and exits the process when the watchdog expires for a message</summary>
         protected virtual void OnWatchdogTimeout(string token)
         {
             Logger.LogMethod(LoggingLevel.DEBUG, "Watchdog expired for token: " + token);
             string prefixPath = SynchronizerConfigurationHelper.GetConfigurationPath("minidump-" + DateTime.Now.Ticks, true);
             Logger.LogMethod(LoggingLevel.DEBUG, "Generating mini dump: " + prefixPath);
-            MiniDump.WriteDump(prefixPath + ".dmp");
-            MiniDump.WriteDumpFull(prefixPath + "-full.dmp");
+            try
+            {
+                MiniDump.WriteDump(prefixPath + ".dmp");
+                MiniDump.WriteDumpFull(prefixPath + "-full.dmp");
+            }
+            catch (Exception ex)
+            {
+                // Without the native dump library (dbghelp.dll) the process still exits as below.
+                Logger.LogMethod(LoggingLevel.DEBUG, "Unable to write mini dump: " + ex.Message);
+            }
             Logger.LogMethod(LoggingLevel.DEBUG, "Failing gracefully");
             Environment.Exit(1);
         }
@@ -681,6 +760,7 @@ namespace LorvoNo.Synchronizer.Core.Business.Synchronizer
             JournalRecord sourceIdMappingRecord = null;
             JournalRecordReader sourceIdMappingRecordReader = null;
             IdMapping sourceMapping = null;
+            IdMappingEngine engineMapping = null;
 
             if (this.idMapperManager != null && mapperQuery != null)
             {
@@ -693,12 +773,8 @@ namespace LorvoNo.Synchronizer.Core.Business.Synchronizer
                     sourceIdMappingRecordReader = new JournalRecordReader(sourceIdMappingRecord);
                     try
                     {
-                        this.idMapperProvider.DeserializeModel<IdMappingEngine>(sourceIdMappingRecordReader);
-                        // The journal record holds its models in a fixed order: engine model, then
-                        // source mapping, then destination mappings. Each DeserializeModel call
-                        // reads the next model from the same reader, so the engine model above
-                        // must be read first, even though its result is not kept, or the source
-                        // mapping would be read from the wrong position.
+                        // The engine model is kept for the agents' condition checks.
+                        engineMapping = this.idMapperProvider.DeserializeModel<IdMappingEngine>(sourceIdMappingRecordReader);
                         sourceMapping = (IdMapping)this.idMapperProvider.DeserializeModel(sourceIdMappingRecordReader, (IdMapping)Activator.CreateInstance(source.IdMapperBindableType));
                     }
                     catch (Exception ex)
@@ -734,7 +810,7 @@ namespace LorvoNo.Synchronizer.Core.Business.Synchronizer
             }
 
 
-            if (!this.DoConditionCheck(ConditionCheckPoint.PreConditionBeforeDestination, source, message, null, action, DataAgentRole.Source))
+            if (!this.DoConditionCheck(ConditionCheckPoint.PreConditionBeforeDestination, source, message, null, action, DataAgentRole.Source, engineMapping))
             {
                 return MessageProcessingResult.Skip;
             }
@@ -748,9 +824,8 @@ namespace LorvoNo.Synchronizer.Core.Business.Synchronizer
                     {
                         if (sourceIdMappingRecord != null)
                         {
-                            // This reads the model after the source mapping from the same reader.
-                            // It lines up with this agent only while the record was written with
-                            // this agent's mapping next after the source mapping.
+                            // Each model is read from its own type's columns of the record; it
+                            // is null when this agent has no mapping in the record.
                             destinationMapping = (IdMapping)this.idMapperProvider.DeserializeModel(sourceIdMappingRecordReader, (IdMapping)Activator.CreateInstance(destinationAgent.IdMapperBindableType));
                         }
                     }
@@ -772,7 +847,7 @@ namespace LorvoNo.Synchronizer.Core.Business.Synchronizer
                         Logger.LogMethod(LoggingLevel.DEBUG, "PrePost Message mapping: Destination = " + destinationMapping);
                     }
 
-                    if (!this.DoConditionCheck(ConditionCheckPoint.PreConditionBeforeDestination, destinationAgent, message, null, action, DataAgentRole.Destination))
+                    if (!this.DoConditionCheck(ConditionCheckPoint.PreConditionBeforeDestination, destinationAgent, message, null, action, DataAgentRole.Destination, engineMapping))
                     {
                         return MessageProcessingResult.Skip;
                     }
@@ -832,6 +907,7 @@ namespace LorvoNo.Synchronizer.Core.Business.Synchronizer
                         ExecuteWorkflowContext executeWorkflowContext = new ExecuteWorkflowContext();
                         executeWorkflowContext.SourceMapping = sourceMapping;
                         executeWorkflowContext.DestinationMapping = destinationMapping;
+                        executeWorkflowContext.EngineMapping = engineMapping;
 
                         MessageProcessingResult workflowResult = this.ExecuteWorkflow(
                             source, destinationAgent, message, destinationMessage, action, true, true,
@@ -922,6 +998,7 @@ namespace LorvoNo.Synchronizer.Core.Business.Synchronizer
             public IdMapping DestinationMapping;
             public IdMapping CommittedDestinationMapping;
             public bool DoNotProcessSource;
+            public IdMappingEngine EngineMapping;
         }
 
         public MessageProcessingResult ExecuteWorkflow(
@@ -956,13 +1033,13 @@ namespace LorvoNo.Synchronizer.Core.Business.Synchronizer
             {
                 if (!this.DoConditionCheck(
                     ConditionCheckPoint.PreCondition, source,
-                    sourceMessage, destinationMessage, action, DataAgentRole.Source))
+                    sourceMessage, destinationMessage, action, DataAgentRole.Source, context != null ? context.EngineMapping : null))
                 {
                     return MessageProcessingResult.Skip;
                 }
                 if (!this.DoConditionCheck(
                     ConditionCheckPoint.PreCondition, destination,
-                    sourceMessage, destinationMessage, action, DataAgentRole.Destination))
+                    sourceMessage, destinationMessage, action, DataAgentRole.Destination, context != null ? context.EngineMapping : null))
                 {
                     return MessageProcessingResult.Skip;
                 }
@@ -1002,13 +1079,13 @@ namespace LorvoNo.Synchronizer.Core.Business.Synchronizer
                 {
                     if (!this.DoConditionCheck(
                         ConditionCheckPoint.PostCondition, source,
-                        sourceMessage, destinationMessage, action, DataAgentRole.Source))
+                        sourceMessage, destinationMessage, action, DataAgentRole.Source, context != null ? context.EngineMapping : null))
                     {
                         return MessageProcessingResult.TransientFailure;
                     }
                     if (!this.DoConditionCheck(
                         ConditionCheckPoint.PostCondition, destination,
-                        sourceMessage, destinationMessage, action, DataAgentRole.Destination))
+                        sourceMessage, destinationMessage, action, DataAgentRole.Destination, context != null ? context.EngineMapping : null))
                     {
                         return MessageProcessingResult.TransientFailure;
                     }
@@ -1151,8 +1228,8 @@ namespace LorvoNo.Synchronizer.Core.Business.Synchronizer
                     sourceIdMappingRecordReader = new JournalRecordReader(sourceIdMappingRecord);
                     try
                     {
-                        // The engine model is kept here, and the next call only moves the reader
-                        // past the old source mapping. This is why its result is dropped.
+                        // The engine model is kept here; the old source mapping is replaced by
+                        // updatedSourceMapping, so its result is dropped.
                         idMappingEngine = this.idMapperProvider.DeserializeModel<IdMappingEngine>(sourceIdMappingRecordReader);
                         this.idMapperProvider.DeserializeModel(sourceIdMappingRecordReader, (IdMapping)Activator.CreateInstance(source.IdMapperBindableType));
                     }
@@ -1220,11 +1297,13 @@ namespace LorvoNo.Synchronizer.Core.Business.Synchronizer
             IDataAgent checkOn,
             IMessageHandle source,
             IMessageHandle destination,
-            MessageAction action, DataAgentRole role)
+            MessageAction action, DataAgentRole role,
+            IdMappingEngine engineMapping = null)
         {
             try
             {
                 ConditionCheckContext context = new ConditionCheckContext(checkPoint, source, destination, action);
+                context.EngineMapping = engineMapping;
                 checkOn.ConditionCheckOnWorkflowStep(context, role);
             }
             catch (Exception ex)

@@ -5,7 +5,7 @@ using System.Text;
 using System.Reflection;
 using System.Collections;
 
-namespace Galbemex.CRM.DAL.Utils
+namespace LorvoNo.Synchronizer.Core.Common
 {
     public static class ToStringHelper
     {

@@ -1,6 +1,6 @@
-using Galbemex.Business.Synchronizer.Exchange.Agent.Services;
-using Galbemex.Business.Synchronizer.Exchange.Agent.Services.Autodiscover;
-using Galbemex.Business.Synchronizer.Exchange.Agent.Services.OfflineAddressBook;
+using Galbemex.Crm.Synchronizer.Exchange.Agent.Services;
+using Galbemex.Crm.Synchronizer.Exchange.Agent.Services.Autodiscover;
+using Galbemex.Crm.Synchronizer.Exchange.Agent.Services.OfflineAddressBook;
 using Galbemex.Synchronizer.Configurator.Contracts;
 using Galbemex.Synchronizer.Configurator.Contracts.Exchange;
 using System;

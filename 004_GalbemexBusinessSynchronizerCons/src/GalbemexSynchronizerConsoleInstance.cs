@@ -1,6 +1,4 @@
 using LorvoNo.Synchronizer.Core.Business.Service;
-using LorvoNo.Synchronizer.Core.Business.Service.Impl;
-using LorvoNo.Synchronizer.Core.Data.Configuration.Exceptions;
 
 namespace Galbemex.Business.Synchronizer.Console
 {

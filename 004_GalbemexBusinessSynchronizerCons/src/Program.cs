@@ -1,7 +1,5 @@
 using LorvoNo.Connector.Logging;
 using LorvoNo.Synchronizer.Core.Business.Service;
-using LorvoNo.Synchronizer.Core.Business.Service.Impl;
-using LorvoNo.Synchronizer.Core.Data.Configuration.Enums;
 using System;
 
 namespace Galbemex.Business.Synchronizer.Console

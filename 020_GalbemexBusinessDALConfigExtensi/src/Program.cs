@@ -61,7 +61,7 @@ namespace Galbemex.Business.DAL.ConfigExtensions.SelfHost
             catch (Exception)
             {
             }
-            return Path.Combine(Path.GetDirectoryName(System.Diagnostics.Process.GetCurrentProcess().MainModule.FileName), configFile);
+            return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, configFile);
         }
     }
 }

@@ -135,6 +135,50 @@ namespace Galbemex.Business.Synchronizer.ConfigExtensions
             set { _sync.ExchangeEwsUrl = value; }
         }
 
+        public string EwsAliasMethod
+        {
+            get { return _sync.EwsAliasMethod; }
+            set { _sync.EwsAliasMethod = value; }
+        }
+
+        public string EwsAliasDomain
+        {
+            get { return _sync.EwsAliasDomain; }
+            set { _sync.EwsAliasDomain = value; }
+        }
+
+        public string EwsAliasUser
+        {
+            get { return _sync.EwsAliasUser; }
+            set { _sync.EwsAliasUser = value; }
+        }
+
+        /// <summary>
+        /// Stored as Base64 like ExchangePassword.
+        /// </summary>
+        public string EwsAliasPassword
+        {
+            get
+            {
+                if (String.IsNullOrWhiteSpace(_sync.EwsAliasPassword))
+                    return String.Empty;
+                return System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(_sync.EwsAliasPassword));
+            }
+            set { _sync.EwsAliasPassword = Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(value)); }
+        }
+
+        public string EwsAliasGraphDomain
+        {
+            get { return _sync.EwsAliasGraphDomain; }
+            set { _sync.EwsAliasGraphDomain = value; }
+        }
+
+        public string EwsAliasGraphRefreshToken
+        {
+            get { return _sync.EwsAliasGraphRefreshToken; }
+            set { _sync.EwsAliasGraphRefreshToken = value; }
+        }
+
         public string HouseKeepingTime
         {
             get { return _sync.Housekeeping; }

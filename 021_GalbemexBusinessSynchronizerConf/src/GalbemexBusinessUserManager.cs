@@ -44,12 +44,12 @@ namespace Galbemex.Business.Synchronizer.ConfigExtensions
             var exchangeUser = left as Galbemex.Synchronizer.Configurator.Contracts.Exchange.IExchangeUser ??
                                right as Galbemex.Synchronizer.Configurator.Contracts.Exchange.IExchangeUser;
 
-            // The display name of the business user fills both the display name and the user name;
-            // a new link starts enabled with appointments on.
+            // The mailbox's display name goes with the mailbox, the business user's with the user
+            // name; a new link starts enabled with appointments on.
             GalbemexConfigItem item = new GalbemexConfigItem
             {
                 Enabled = true,
-                ExchangeBoxDisplayName = user.DisplayName,
+                ExchangeBoxDisplayName = exchangeUser.DisplayName,
                 ExchangeBox = exchangeUser.AccountAddress,
                 EMail = exchangeUser.SmtpAddress,
                 UserName = user.DisplayName,

@@ -31,6 +31,19 @@ namespace Galbemex.Business.Synchronizer.ConfigExtensions
         [XmlDocumentPropertyBagAttribute("ExchangeAgent", "filterCategories")]
         public string ExchangeFilterCategories { get; set; }
 
+        [XmlDocumentPropertyBagAttribute("ExchangeAgent", "ewsAliasMethod")]
+        public string EwsAliasMethod { get; set; }
+        [XmlDocumentPropertyBagAttribute("ExchangeAgent", "ewsAliasDomain")]
+        public string EwsAliasDomain { get; set; }
+        [XmlDocumentPropertyBagAttribute("ExchangeAgent", "ewsAliasUser")]
+        public string EwsAliasUser { get; set; }
+        [XmlDocumentPropertyBagAttribute("ExchangeAgent", "ewsAliasPassword")]
+        public string EwsAliasPassword { get; set; }
+        [XmlDocumentPropertyBagAttribute("ExchangeAgent", "ewsAliasGraphDomain")]
+        public string EwsAliasGraphDomain { get; set; }
+        [XmlDocumentPropertyBagAttribute("ExchangeAgent", "ewsAliasGraphRefreshToken")]
+        public string EwsAliasGraphRefreshToken { get; set; }
+
         /// <summary>
         /// The default product given here is separate from the per-user DefaultProductId kept in
         /// the user database.

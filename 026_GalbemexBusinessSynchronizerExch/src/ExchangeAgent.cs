@@ -12,12 +12,13 @@ using LorvoNo.Connector.Logging;
 using Galbemex.Business.Synchronizer.Exchange.Agent.Configuration;
 using Galbemex.Business.Synchronizer.Exchange.Agent.Mapping;
 using Galbemex.Business.Synchronizer.Exchange.Agent.Messages;
-using Galbemex.Business.Synchronizer.Exchange.Agent.Services;
-using Galbemex.Business.Synchronizer.Exchange.Agent.Common;
+using Galbemex.Crm.Synchronizer.Exchange.Agent.Services;
+using Galbemex.Crm.Synchronizer.Exchange.Agent.Common;
 using System.Threading;
 using Microsoft.Exchange.WebServices.Data;
 using Galbemex.Business.Synchronizer.Shared;
 using SERVICES = Microsoft.Exchange.WebServices.Data;
+using IExchangeUserConfiguration = Galbemex.Crm.Synchronizer.Exchange.Agent.Mapping.IExchangeUserConfiguration;
 
 namespace Galbemex.Business.Synchronizer.Exchange.Agent
 {
@@ -298,6 +299,8 @@ namespace Galbemex.Business.Synchronizer.Exchange.Agent
 
         public override void Start()
         {
+            base.Start();
+
             _icsScheduler = new Thread(IcsScheduler);
             _icsScheduler.IsBackground = true;
             _icsScheduler.Start();
@@ -420,7 +423,7 @@ namespace Galbemex.Business.Synchronizer.Exchange.Agent
             var folderChanges = provider.SyncFolderItems(
                 folder, syncState,
                 out syncState,
-                synchronizeFlags: SynchronizationFlags.None);
+                sessionLimit: 0);
 
             // Only deletes and updates are taken from the contact folder. Newly created contacts
             // are never dispatched from here.
@@ -441,8 +444,8 @@ namespace Galbemex.Business.Synchronizer.Exchange.Agent
                 var folderChanges = provider.SyncFolderItems(
                     folder, syncState,
                     out syncState,
-                    synchronizeFlags: SynchronizationFlags.None,
-                     properties: new PropertySet(BasePropertySet.IdOnly, AppointmentSchema.Start));
+                    sessionLimit: 0,
+                     propertySet: new PropertySet(BasePropertySet.IdOnly, AppointmentSchema.Start));
 
                 // Filter appointments based on constraints (appointment start date against current time)
 
@@ -1009,13 +1012,13 @@ namespace Galbemex.Business.Synchronizer.Exchange.Agent
         /// <param name="workItem"></param>
         private void DispatchWorkItem(ExchangeMessageWorkItem workItem)
         {
-            DebuggingOptions.DoAdvise(() => Logger.LogMethod(LoggingLevel.Debug, "Dispatch work item to engine: " + workItem.Id.ToString() + " Action: " + workItem.Action.ToString()));
+            ExchangeDebuggingOptions.DoAdvise(() => Logger.LogMethod(LoggingLevel.Debug, "Dispatch work item to engine: " + workItem.Id.ToString() + " Action: " + workItem.Action.ToString()));
 
             // Only artificially originated work items, or removes, may pass for contacts. Contact
             // adds and updates coming from Exchange are therefore never queued.
             if (!workItem.ArtificialOrigin && workItem.Action != MessageAction.Remove && workItem.Folder == WellKnownFolderName.Contacts)
             {
-                DebuggingOptions.DoAdvise(() => Logger.LogMethod(LoggingLevel.Debug, "Ignoring not artifical contact message (changes not allowed): " + workItem.Action));
+                ExchangeDebuggingOptions.DoAdvise(() => Logger.LogMethod(LoggingLevel.Debug, "Ignoring not artifical contact message (changes not allowed): " + workItem.Action));
 
                 return;
             }
@@ -1109,8 +1112,7 @@ namespace Galbemex.Business.Synchronizer.Exchange.Agent
                     provider.GetDelegatedFolderId(folder),
                     filterBase,
                     view,
-                    traversal: SERVICES.ItemTraversal.Shallow,
-                    pageSizeHint: 1000);
+                    pageSize: 1000);
 
             // Paging continues until the result reports the end of the range. Each page holds at
             // most 1000 items.

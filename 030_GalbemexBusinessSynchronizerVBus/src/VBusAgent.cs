@@ -1757,10 +1757,7 @@ namespace Galbemex.Business.Synchronizer.VBus.Agent
       {
         Logger.LogMethod(LoggingLevel.Verbose, "DAL queue count: " + queueCount);        
         DALService.EventMessage[] events = DalRequest(x => x.EventQueueGetMessages(queueCount));
-        // Iterates up to the count read before the fetch, not events.Length; if the service
-        // returns fewer messages than counted this indexes past the array end, so the fetched
-        // batch size must match queueCount.
-        for (int i = 0; i < queueCount; i++)
+        for (int i = 0; i < events.Length; i++)
         {
           // Translate messages
           VBusMessageType messageType = VBusTranslator.TranslateMessageType(events[i]);
@@ -1775,7 +1772,7 @@ namespace Galbemex.Business.Synchronizer.VBus.Agent
         }
 
         // Dispose queue items
-        DalRequest(x => { x.EventQueueDisposeAfterAnd(events[queueCount - 1]); return true; });
+        DalRequest(x => { x.EventQueueDisposeAfterAnd(events[events.Length - 1]); return true; });
       }
     }
     

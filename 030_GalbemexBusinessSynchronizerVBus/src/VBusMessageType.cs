@@ -10,6 +10,8 @@ namespace Galbemex.Business.Synchronizer.VBus.Agent
 
     Task,
 
-    Mail
+    Mail,
+
+    Unknown
   }
 }

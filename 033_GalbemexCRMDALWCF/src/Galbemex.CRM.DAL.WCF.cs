@@ -12,16 +12,16 @@ namespace Galbemex.CRM.DAL.WCF
     public interface IGalbemexCRMDalService
     {
         [OperationContract]
-        Galbemex.CRM.DAL.WCF.Result ActivityCreate(Galbemex.CRM.DAL.Entities.ActivityInfo activity);
+        Galbemex.CRM.DAL.Result ActivityCreate(Galbemex.CRM.DAL.Entities.ActivityInfo activity);
         
         [OperationContract]
         Galbemex.CRM.DAL.Entities.ActivityInfo ActivityRead(string activityGuid);
         
         [OperationContract]
-        Galbemex.CRM.DAL.WCF.Result ActivityUpdate(Galbemex.CRM.DAL.Entities.ActivityInfo activity);
+        Galbemex.CRM.DAL.Result ActivityUpdate(Galbemex.CRM.DAL.Entities.ActivityInfo activity);
         
         [OperationContract]
-        Galbemex.CRM.DAL.WCF.Result ActivityDelete(Galbemex.CRM.DAL.Entities.ActivityInfo activity);
+        Galbemex.CRM.DAL.Result ActivityDelete(Galbemex.CRM.DAL.Entities.ActivityInfo activity);
         
         /// <summary>
         /// ActivityReadAllExceptions returns a concrete List, while the other collection reads
@@ -38,25 +38,25 @@ namespace Galbemex.CRM.DAL.WCF
         /// replaces, so it has to be the occurrence's scheduled time, not the exception's new time.
         /// </summary>
         [OperationContract]
-        Galbemex.CRM.DAL.WCF.Result ActivityRecurrenceCreateException(string parentGuid, Galbemex.CRM.DAL.Entities.ActivityInfo exceptionInfo, System.DateTime originalDateTime);
+        Galbemex.CRM.DAL.Result ActivityRecurrenceCreateException(string parentGuid, Galbemex.CRM.DAL.Entities.ActivityInfo exceptionInfo, System.DateTime originalDateTime);
         
         [OperationContract]
-        Galbemex.CRM.DAL.WCF.Result ActivityMarkOccurenceAsDeleted(string parentGuid, System.DateTime deleteDate);
+        Galbemex.CRM.DAL.Result ActivityMarkOccurenceAsDeleted(string parentGuid, System.DateTime deleteDate);
         
         [OperationContract]
-        Galbemex.CRM.DAL.WCF.Result ActivitySaveWithRecurrenceAndExceptions(Galbemex.CRM.DAL.Entities.ActivityInfo activity);
+        Galbemex.CRM.DAL.Result ActivitySaveWithRecurrenceAndExceptions(Galbemex.CRM.DAL.Entities.ActivityInfo activity);
         
         [OperationContract]
-        Galbemex.CRM.DAL.WCF.Result ActivityUpdateGlobalObjectId(string activityGuid, string globalObjectId);
+        Galbemex.CRM.DAL.Result ActivityUpdateGlobalObjectId(string activityGuid, string globalObjectId);
         
         [OperationContract]
         System.Collections.Generic.IList<Galbemex.CRM.DAL.Entities.EmployeeInfo> EmployeeReadAll();
         
         [OperationContract]
-        Galbemex.CRM.DAL.WCF.Result EmployeeSetIntegration(int employeeNo, bool isIntegrated, string messageStore);
+        Galbemex.CRM.DAL.Result EmployeeSetIntegration(int employeeNo, bool isIntegrated, string messageStore);
         
         [OperationContract]
-        Galbemex.CRM.DAL.WCF.Result CompanyInformationSetIntegration(bool traceCalendar);
+        Galbemex.CRM.DAL.Result CompanyInformationSetIntegration(bool traceCalendar);
         
         [OperationContract]
         System.Collections.Generic.IList<Galbemex.CRM.DAL.Entities.ActivityCategoryInfo> ActivityCategoryReadAll();
@@ -68,19 +68,19 @@ namespace Galbemex.CRM.DAL.WCF
         System.Collections.Generic.IList<Galbemex.CRM.DAL.Entities.ActivityChangeInfo> ChangeLogReceiveChanges();
         
         [OperationContract]
-        Galbemex.CRM.DAL.WCF.Result ChangeLogSynchronizedItem(Galbemex.CRM.DAL.Entities.ActivityChangeInfo change);
+        Galbemex.CRM.DAL.Result ChangeLogSynchronizedItem(Galbemex.CRM.DAL.Entities.ActivityChangeInfo change);
         
         /// <summary>
         /// When false, entries not yet synchronised are expected to survive the clean.
         /// </summary>
         [OperationContract]
-        Galbemex.CRM.DAL.WCF.Result ChangeLogCleanAll(bool includingNonSynchronized);
+        Galbemex.CRM.DAL.Result ChangeLogCleanAll(bool includingNonSynchronized);
         
         /// <summary>
         /// The client sends its own token and receives one back, so the offset can be worked out
         /// from a single round trip.
         /// </summary>
         [OperationContract]
-        Galbemex.CRM.DAL.WCF.ClockSynchronization GetClockSkew(Galbemex.CRM.DAL.WCF.ClockSynchronization synchronizationToken);
+        Galbemex.CRM.DAL.ClockSynchronization GetClockSkew(Galbemex.CRM.DAL.ClockSynchronization synchronizationToken);
     }
 }

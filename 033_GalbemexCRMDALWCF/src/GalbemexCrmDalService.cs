@@ -340,10 +340,10 @@ namespace Galbemex.CRM.DAL.WCF
                 activities.RemoveAll(x => !String.IsNullOrEmpty(x.RecurrenceParentGUID));
 
                 Logger.LogMethod(LoggingLevel.Debug, "Get range activities result: " + result + ", count: " + activities.Count);
-                // The list is returned only when the CRM reports Success; any other code yields
+                // The list is returned only when the CRM reports OK; any other code yields
                 // null even though the list may already hold rows, so callers must treat null as
                 // "unknown", not "empty".
-                if (result.GalbemexCRMResult == GalbemexCRMReturnCodes.Success)
+                if (result.GalbemexCRMResult == GalbemexCRMReturnCodes.OK)
                 {
                     return activities;
                 }
@@ -577,7 +577,7 @@ namespace Galbemex.CRM.DAL.WCF
                     // where only attendees changed and the meeting time did not, is marked
                     // synchronized at once and removed from the result. It is never passed on to
                     // the caller.
-                    if ((info.ChangeType == ActivityChangeInfo.ChangeTypeEnum.Created && activity.AllocatedFor == 0) 
+                    if ((info.ChangeType == ActivityChangeInfo.ChangeTypeEnum.Added && activity.AllocatedFor == 0) 
                         || ((MeetingAttendeesChanged(activity) && info.ChangeType != ActivityChangeInfo.ChangeTypeEnum.Deleted) && info.IsMeetingTimeChanged == 0))
                     {
                         fixedChanges.Add(info);
@@ -596,11 +596,11 @@ namespace Galbemex.CRM.DAL.WCF
                         // master GUID, so the caller updates the whole series rather than a single
                         // instance.
                         info.UniqueGuid = (!String.IsNullOrEmpty(activity.RecurrenceParentGUID)) ? activity.RecurrenceParentGUID : activity.UniqueGUID;
-                        // A Registered change is reported as Edited once the appointment can be
+                        // A Done (registered) change is reported as Changed once the appointment can be
                         // read.
-                        if (info.ChangeType == ActivityChangeInfo.ChangeTypeEnum.Registered)
+                        if (info.ChangeType == ActivityChangeInfo.ChangeTypeEnum.Done)
                         {
-                            info.ChangeType = ActivityChangeInfo.ChangeTypeEnum.Edited;
+                            info.ChangeType = ActivityChangeInfo.ChangeTypeEnum.Changed;
                         }
                         Logger.Log(LoggingLevel.Debug, "CHANGE RECEIVED [" + fixedChangeCount + "]: " + info);
                         fixedChangeCount++;
@@ -681,11 +681,11 @@ namespace Galbemex.CRM.DAL.WCF
                 // is reported as not synchronized.
                 Result result = new Result() { Succeeded = false };
                 Logger.LogMethodName(LoggingLevel.Debug, "Change synchronized: " + change);
-                if (change.ChangeSource == ActivityChangeInfo.ChangeSourceEnum.Activity)
+                if (change.ChangeSource == ActivityChangeInfo.ChangeSourceEnum.CalendarChangelog)
                 {
                     result = activityChangeCrud.ChangedSynchronized(change);
                 }
-                else if (change.ChangeSource == ActivityChangeInfo.ChangeSourceEnum.Attendees)
+                else if (change.ChangeSource == ActivityChangeInfo.ChangeSourceEnum.AttendeesChangelog)
                 {
                     result = attendeesChangeCrud.ChangedSynchronized(change.ToAttendeesChange());
                 }

@@ -61,15 +61,16 @@ namespace Galbemex.CRM.DAL.WCF.Host
                                 // sections, including the WCF service model read by ServiceHost,
                                 // come from the mapped file. This must run before the ServiceHost
                                 // is created.
-                                typeof( ConfigurationManager ).GetField( "s_configSystem", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public )
+                                typeof( ConfigurationManager ).GetField( "configSystem", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public )
                                     .SetValue( null, new OverridenConfigurationSystem( configuration ) );
                             }
                         }
                     }
                 }
 
-                // Create a ServiceHost for the DAL service type.
-                ServiceHost serviceHostGalbemexCRM = new ServiceHost( typeof( GalbemexCRMDalService ) );
+                // Create a ServiceHost for the DAL service. The single instance is built here, so its
+                // constructor (configuration and licence check) runs before the host opens.
+                ServiceHost serviceHostGalbemexCRM = new ServiceHost( new GalbemexCRMDalService() );
 
                 // Open the ServiceHostBase to create listeners and start listening for messages.
                 serviceHostGalbemexCRM.Open();
@@ -127,12 +128,12 @@ namespace Galbemex.CRM.DAL.WCF.Host
 
             // Fallback when the file is missing or the folder lookup throws: the directory of the
             // running executable.
-            return IO.Path.Combine( IO.Path.GetDirectoryName( Diag.Process.GetCurrentProcess().MainModule.FileName ), configFile );
+            return IO.Path.Combine( AppDomain.CurrentDomain.BaseDirectory, configFile );
         }
 
         public class OverridenConfigurationSystem : IInternalConfigSystem
         {
-            protected Configuration config;
+            protected System.Configuration.Configuration config;
 
             public object GetSection( string configKey )
             {
@@ -164,7 +165,7 @@ namespace Galbemex.CRM.DAL.WCF.Host
                 get { return false; }
             }
 
-            public OverridenConfigurationSystem( Configuration config )
+            public OverridenConfigurationSystem( System.Configuration.Configuration config )
             {
                 this.config = config;
             }

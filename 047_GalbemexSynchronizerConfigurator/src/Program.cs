@@ -47,14 +47,14 @@ namespace Galbemex.Synchronizer.Configurator.Crm
                 try {
                     // try to find the implementation, and load that one instead
                     Assembly sync = null;
-                    // "/dev" anywhere in the command line, case-insensitive, swaps the real DAL
-                    // extensions for the mockup assembly.
-                    if (!String.IsNullOrWhiteSpace(Environment.CommandLine) && Environment.CommandLine.ToLower().Contains("/dev")) {
+                    // A "/dev" argument, case-insensitive, swaps the real DAL extensions for the
+                    // mockup assembly.
+                    if (args.Any(a => a.ToLower() == "/dev")) {
                         sync = typeof(Mockup.ConfigExtensions.MkConfigExtensions).Assembly;
                     } else {
                         // Loaded from the executable's folder rather than the working directory,
                         // so starting from another folder still finds the DLL.
-                        sync = Assembly.LoadFile(Path.Combine(Path.GetDirectoryName(Process.GetCurrentProcess().MainModule.FileName), "Galbemex.CRM.DAL.ConfigExtensions.dll"));
+                        sync = Assembly.LoadFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Galbemex.CRM.DAL.ConfigExtensions.dll"));
                     }
                     builder.RegisterAssemblyTypes(sync).AsImplementedInterfaces().InstancePerLifetimeScope();
                 } catch (Exception x) {

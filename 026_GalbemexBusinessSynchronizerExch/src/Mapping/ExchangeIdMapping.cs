@@ -1,4 +1,4 @@
-using Galbemex.Business.Synchronizer.Exchange.Agent.Common;
+using Galbemex.Crm.Synchronizer.Exchange.Agent.Common;
 using LorvoNo.Synchronizer.Core.Synchronizer;
 using CalbeNia.Journalling.Binding;
 using System;

@@ -1,9 +1,10 @@
 using Microsoft.Exchange.WebServices.Data;
 using System;
 using System.IO;
-using Galbemex.Business.Synchronizer.Exchange.Agent.Common;
-using Galbemex.Business.Synchronizer.Exchange.Agent.Services;
-using Galbemex.Business.Synchronizer.Exchange.Agent.Services.Activator;
+using Galbemex.Crm.Synchronizer.Exchange.Agent.Common;
+using Galbemex.Crm.Synchronizer.Exchange.Agent.Services;
+using Galbemex.Crm.Synchronizer.Exchange.Agent.Services.Activator;
+using IExchangeUserConfiguration = Galbemex.Crm.Synchronizer.Exchange.Agent.Mapping.IExchangeUserConfiguration;
 
 namespace Galbemex.Business.Synchronizer.Exchange.Agent.Mapping
 {

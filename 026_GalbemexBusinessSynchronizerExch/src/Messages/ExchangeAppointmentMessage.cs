@@ -1,7 +1,7 @@
 using Microsoft.Exchange.WebServices.Data;
 using System;
-using Galbemex.Business.Synchronizer.Exchange.Agent.Services;
-using Galbemex.Business.Synchronizer.Exchange.Agent.Common;
+using Galbemex.Crm.Synchronizer.Exchange.Agent.Services;
+using Galbemex.Crm.Synchronizer.Exchange.Agent.Common;
 
 namespace Galbemex.Business.Synchronizer.Exchange.Agent.Messages
 {

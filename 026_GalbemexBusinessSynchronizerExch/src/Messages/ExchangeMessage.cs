@@ -1,7 +1,7 @@
 using Microsoft.Exchange.WebServices.Data;
 using System;
 using LorvoNo.Connector;
-using Galbemex.Business.Synchronizer.Exchange.Agent.Services;
+using Galbemex.Crm.Synchronizer.Exchange.Agent.Services;
 
 namespace Galbemex.Business.Synchronizer.Exchange.Agent.Messages
 {

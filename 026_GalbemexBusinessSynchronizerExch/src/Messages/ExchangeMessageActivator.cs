@@ -1,7 +1,8 @@
 using Microsoft.Exchange.WebServices.Data;
 using System;
 using Galbemex.Business.Synchronizer.Exchange.Agent.Mapping;
-using Galbemex.Business.Synchronizer.Exchange.Agent.Services;
+using Galbemex.Crm.Synchronizer.Exchange.Agent.Services;
+using IExchangeUserConfiguration = Galbemex.Crm.Synchronizer.Exchange.Agent.Mapping.IExchangeUserConfiguration;
 
 namespace Galbemex.Business.Synchronizer.Exchange.Agent.Messages
 {

@@ -1,5 +1,6 @@
 using Galbemex.CRM.DAL.Entities;
 using Galbemex.CRM.DAL.Utils;
+using LorvoNo.Synchronizer.Core.Common;
 using System;
 using System.Runtime.Serialization;
 

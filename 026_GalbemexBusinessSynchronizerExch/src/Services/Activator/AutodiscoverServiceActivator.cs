@@ -1,5 +1,7 @@
 using Microsoft.Exchange.WebServices.Autodiscover;
 using System;
+using Galbemex.Crm.Synchronizer.Exchange.Agent.Services;
+using Galbemex.Crm.Synchronizer.Exchange.Agent.Services.Activator;
 
 namespace Galbemex.Business.Synchronizer.Exchange.Agent.Services.Activator
 {
@@ -51,19 +53,6 @@ namespace Galbemex.Business.Synchronizer.Exchange.Agent.Services.Activator
 			}
 
 			return instance;
-		}
-	}
-
-	public class ExchangeServiceActivatedInstance<T> where T : Microsoft.Exchange.WebServices.Data.ExchangeServiceBase
-	{
-		public T Service
-		{
-			get;
-			set;
-		}
-		public ServiceClientConfiguration Config {
-			get;
-			set;
 		}
 	}
 }

@@ -52,6 +52,13 @@ namespace Galbemex.Business.Synchronizer.VBus.Agent.Messages.Common
 
         private static void GetTime(ref int hour, ref int minute, string time)
         {
+            // One or two digits come from hour 0: 5 means 00:05, 45 means 00:45.
+            if (time.Length <= 2)
+            {
+                minute = Int32.Parse(time);
+                return;
+            }
+
             // Three digits come from a single-digit hour: 905 means hour 9, minute 5.
             if (time.Length == 3)
             {

@@ -1,7 +1,7 @@
 using System;
 using Galbemex.Business.Configuration.Manager;
 using LorvoNo.Synchronizer.Core.Synchronizer.UserConfiguration;
-using Galbemex.Business.Synchronizer.Exchange.Agent.Mapping;
+using Galbemex.Crm.Synchronizer.Exchange.Agent.Mapping;
 using Galbemex.Business.Synchronizer.VBus.Agent;
 using Galbemex.Business.Synchronizer.Configuration.Mapping.UserConfiguration;
 

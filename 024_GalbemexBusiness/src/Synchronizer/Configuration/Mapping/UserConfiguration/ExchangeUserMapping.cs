@@ -2,8 +2,8 @@
 
 using LorvoNo.Synchronizer.Core.Synchronizer.UserConfiguration;
 using Galbemex.Business.Configuration.Mapping.UserConfiguration;
-using Galbemex.Business.Synchronizer.Exchange.Agent.Mapping;
-using Galbemex.Business.Synchronizer.Exchange.Agent.Services;
+using Galbemex.Crm.Synchronizer.Exchange.Agent.Mapping;
+using Galbemex.Crm.Synchronizer.Exchange.Agent.Services;
 
 #endregion
 

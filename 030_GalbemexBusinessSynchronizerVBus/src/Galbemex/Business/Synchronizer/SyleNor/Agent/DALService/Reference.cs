@@ -2,7 +2,7 @@ using System;
 using System.Diagnostics;
 using System.Xml.Serialization;
 
-namespace Galbemex.Business.Synchronizer.SyleNor.Agent.DALService {
+namespace Galbemex.Business.Synchronizer.VBus.Agent.DALService {
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="EventMessage", Namespace="http://schemas.datacontract.org/2004/07/Galbemex.Business.DAL.WCF.Business")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -1,0 +1,36 @@
+using System;
+using System.IO;
+using System.Linq;
+using Galbemex.Business.Synchronizer.Exchange.ConfigExtensions;
+using Mono.Data.Sqlite;
+using Xunit;
+
+namespace BusinessDal.Tests
+{
+    public class ExchangeManagerTests
+    {
+        [Fact]
+        public void GetUsersListsTheOfflineAddressBookUsers()
+        {
+            string store = Path.Combine(Path.GetTempPath(), "bizdal-oab-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(store);
+            using (SqliteConnection connection = new SqliteConnection("Data Source=" + Path.Combine(store, "mailboxes.db")))
+            {
+                connection.Open();
+                new SqliteCommand("CREATE TABLE mailboxes (address TEXT, display_name TEXT);" +
+                    "INSERT INTO mailboxes VALUES ('kari@example.com', 'Kari Nordmann'), ('ola@example.com', 'Ola Hansen')", connection).ExecuteNonQuery();
+            }
+            string prefix = "http://127.0.0.1:" + DalHost.FreePort() + "/oab/";
+            using (var server = new OfflineAddressBookServer.OfflineAddressBookServer(prefix, store))
+            {
+                server.Start();
+
+                var users = new ExchangeManager().GetUsers("kari@example.com", "secret", prefix + "OAB.xml");
+
+                Assert.Equal(new[] { "Kari Nordmann (kari@example.com)", "Ola Hansen (ola@example.com)" }, users.Select(x => x.ToString()));
+                Assert.Equal("kari@example.com", users[0].AccountAddress);
+            }
+            Directory.Delete(store, true);
+        }
+    }
+}

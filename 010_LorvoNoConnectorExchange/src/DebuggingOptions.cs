@@ -26,7 +26,7 @@ namespace LorvoNo.Connector.Exchange
                 LogMAPI = false;
             }
 
-            String exeDir = Path.GetDirectoryName(Process.GetCurrentProcess().MainModule.FileName);
+            String exeDir = AppDomain.CurrentDomain.BaseDirectory;
 
             // The mere presence of this file beside the executable enables the virtual
             // housekeeping run; its contents are never read.

@@ -3,7 +3,6 @@ using System;
 using LorvoNo.Connector.Logging;
 using LorvoNo.Connector.Queue;
 using LorvoNo.Connector.Exchange.Common;
-using LorvoNo.Connector.Exchange.Contacts;
 
 using LorvoNo.Connector.Exchange.Interface;
 
@@ -22,6 +21,12 @@ namespace LorvoNo.Connector.Exchange
 		Task = 4,
 		Mail = 8,
 		OutBox = 16,
-		SentMail = 32
+		SentMail = 32,
+		// Names the agent (011) uses for the same folders; Journal has no folder in this store.
+		Contacts = Contact,
+		Inbox = Mail,
+		Drafts = OutBox,
+		SentItems = SentMail,
+		Journal = 64
 	}
 }

@@ -156,11 +156,11 @@ namespace LorvoNo.Connector.Exchange.Messages
       }
       else if (!String.IsNullOrEmpty(property.LookupName))
       {
-        return new ExchangeMessagePropertyTag(property.Group, property.LookupName, property.PropertyType);
+        return new ExchangeMessagePropertyTag(property.Group, property.LookupName, (MessagePropertyType)property.PropertyType);
       }
       else
       {
-        return new ExchangeMessagePropertyTag(property.Group, (uint)property.LookupId, property.PropertyType);
+        return new ExchangeMessagePropertyTag(property.Group, (uint)property.LookupId, (MessagePropertyType)property.PropertyType);
       }
     }
   }

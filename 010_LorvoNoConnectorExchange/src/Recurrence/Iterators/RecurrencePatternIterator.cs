@@ -337,6 +337,19 @@ namespace LorvoNo.Connector.Exchange.Recurrence.Iterators
         }
 
         /// <summary>
+        /// Open the embedded message of a modified instance
+        /// </summary>
+        /// <param name="exception">exception to open</param>
+        /// <returns>the exception's message, or null for a deleted instance</returns>
+        public T OpenException<T>(RecurrencePatternInstanceException exception) where T : ExchangeMessage
+        {
+            if (exception.Deleted)
+                return null;
+
+            return ((ExchangeMessage)message.Message).OpenAppointmentAttachment(exception.Index) as T;
+        }
+
+        /// <summary>
         /// Deletes a recurring instance of the appointment
         /// </summary>
         /// <param name="originalInstanceDate">date of the recurring instance</param>

@@ -18,8 +18,12 @@ namespace Galbemex.Crm.Synchronizer.Transformations
                 // returns null and the next lines throw.
                 PropertyInfo property = this.GetType().GetProperty(pad.Name);
                 // Convert.ChangeType adapts the pad value to the property type, for example an
-                // Int64 pad into an int property.
-                object convertedValue = Convert.ChangeType(pad.Value, property.PropertyType);
+                // Int64 pad into an int property. An empty pad gives a value-type property its
+                // default (an empty date becomes DateTime.MinValue), as Convert.ChangeType cannot
+                // produce a value type from null.
+                object convertedValue = (pad.Value == null && property.PropertyType.IsValueType)
+                    ? Activator.CreateInstance(property.PropertyType)
+                    : Convert.ChangeType(pad.Value, property.PropertyType);
 
                 property.SetValue(this, convertedValue, null);
             }

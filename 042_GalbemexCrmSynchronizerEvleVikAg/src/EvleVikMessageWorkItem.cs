@@ -149,12 +149,11 @@ namespace Galbemex.Crm.Synchronizer.EvleVik.Agent
         }
 
         /// <summary>
-        /// Hash uses the id while Equals uses the guid, so items with equal guids but different ids
-        /// land in different hash buckets.
+        /// Hash uses the guid, as Equals does, so equal items land in the same hash bucket.
         /// </summary>
         public override int GetHashCode()
         {
-            return this.id;
+            return this.guid.GetHashCode();
         }
 
         public override bool IsMessageStillValid()
@@ -188,7 +187,7 @@ namespace Galbemex.Crm.Synchronizer.EvleVik.Agent
             builder.Extend(
                     (long)this.user.Id,
                     (long)(int)this.EvleVikType,
-                    this.id, this.versionId, this.guid,
+                    (long)this.id, (long)this.versionId, this.guid,
                     (long)(int)this.sendInvitations);
 
             return builder;

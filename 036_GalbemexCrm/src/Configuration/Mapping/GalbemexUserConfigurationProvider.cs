@@ -17,10 +17,12 @@ namespace Galbemex.Crm.Configuration.Mapping
     /// </summary>
     public class GalbemexUserConfigurationProvider : IUserConfigurationProvider
     {
+        private string path = null;
+
         /// <param name="path">Configuration file path.</param>
         public void LoadConfiguration(string path)
         {
-
+            this.path = path;
         }
 
         /// <summary>
@@ -29,8 +31,8 @@ namespace Galbemex.Crm.Configuration.Mapping
         /// <returns>Returns all users that are configured.</returns>
         public IEnumerable<IUserConfiguration> GetUsers()
         {
-            // Load un-serialise user mapping.
-            string path = SynchronizerConfigurationHelper.GetConfigurationPath("user_mapping.xml");
+            // Load un-serialise user mapping: the file LoadConfiguration was given, else the default.
+            string path = this.path ?? SynchronizerConfigurationHelper.GetConfigurationPath("user_mapping.xml");
 
             // Stays null only when Load itself throws, in which case no users are returned.
             UserXmlMapping mappingModel = null;

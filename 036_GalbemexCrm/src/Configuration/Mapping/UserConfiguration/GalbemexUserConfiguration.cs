@@ -32,10 +32,10 @@ namespace Galbemex.Crm.Configuration.Mapping.UserConfiguration
 
         public int Id
         {
-            // Reads from model, which only the IUserConfiguration constructor sets; instances
-            // built from UserXml, as GetUsers builds them, throw here.
-            get { return model.Id; }
-            set { model.Id = value; }
+            // Instances built from UserXml, as GetUsers builds them, have no model: their Id is
+            // the owner number, the key both agents use.
+            get { return model != null ? model.Id : xmlUser.GalbemexOwnerId; }
+            set { if (model != null) model.Id = value; else xmlUser.GalbemexOwnerId = value; }
         }
         
         /// <summary>
@@ -81,7 +81,7 @@ namespace Galbemex.Crm.Configuration.Mapping.UserConfiguration
         }
 
         /// <summary>
-        /// Used by GetUsers; leaves model null, so Id and Model cannot be used on these instances.
+        /// Used by GetUsers; leaves model null, so Model cannot be used on these instances.
         /// </summary>
         public GalbemexUserConfiguration(GalbemexUserConfigurationProvider provider, UserXml model)
         {

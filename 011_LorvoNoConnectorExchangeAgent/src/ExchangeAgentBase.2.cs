@@ -209,7 +209,7 @@ namespace LorvoNo.Connector.Exchange.Agent
             this.notifier.DayRangePast = dayRangePast;
             this.notifier.DayRangeFuture = dayRangeFuture;
 
-            this.notifier.Initialize(System.IO.Path.Combine(Path.GetDirectoryName(Process.GetCurrentProcess().MainModule.FileName), Path.GetFileName(typeof(NotificationSessionService).Assembly.CodeBase)));
+            this.notifier.Initialize(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Path.GetFileName(typeof(NotificationSessionService).Assembly.CodeBase)));
             this.notifier.SetProfile(this.profile);
             this.notifier.DispatchMessage += new NotficationConsumerDispatchMessageDelegate(this.Notifier_DispatchMessage);
 
@@ -255,7 +255,7 @@ namespace LorvoNo.Connector.Exchange.Agent
                                 {
                                     DebuggingOptions.DoAdvise(delegate
                                     {
-                                        Logger.LogMethod(LoggingLevel.INFORMATION, "CheckState: Already processed current message: " + this.id.ToString());
+                                        Logger.LogMethod(LoggingLevel.INFORMATION, "CheckState: Already processed current message: " + messageId.ToString());
                                     });
 
                                     return;
@@ -821,7 +821,7 @@ namespace LorvoNo.Connector.Exchange.Agent
             {
                 this.mapiOptions = new SortedDictionary<string, int>(StringComparer.OrdinalIgnoreCase);
 
-                string optionsFile = Path.Combine(Path.GetDirectoryName(Process.GetCurrentProcess().MainModule.FileName), "mapi.opt");
+                string optionsFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "mapi.opt");
 
                 if (File.Exists(optionsFile))
                 {

@@ -17,3 +17,11 @@ namespace LorvoNo.Connector.Exchange.Notifier.Client
     /// </summary>
     public delegate void NotficationConsumerDispatchMessageDelegate(int storeId, MessageFolderType folder, LorvoNo.Connector.Exchange.Interface.EntryId messageId, LorvoNo.Connector.MessageAction action);
 }
+
+// The usings above name these namespaces; no type of them is part of this build, so they are
+// declared here empty.
+namespace LorvoNo.Connector.Exchange.UserConstants { }
+namespace LorvoNo.Connector.MessageFormat { }
+namespace LorvoNo.DataModel { }
+namespace LorvoNo.DataModel.Exchange { }
+namespace LorvoNo.Native { }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Threading;
 using LorvoNo.Connector.Exchange;
+using LorvoNo.Connector.Exchange.Interface;
 using LorvoNo.Connector.Exchange.Notifier.Client.NotifierProxy;
 
 namespace LorvoNo.Connector.Exchange.Notifier.Client

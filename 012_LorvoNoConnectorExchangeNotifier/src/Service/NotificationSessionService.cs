@@ -231,7 +231,7 @@ namespace LorvoNo.Connector.Exchange.Notifier.Service
 
             // Starts this executable in client mode with this process as parent, the same session
             // id, a new producer id and the logging pipe name.
-            Process.Start(Path.Combine(Path.GetDirectoryName(Process.GetCurrentProcess().MainModule.FileName), Path.GetFileName(this.GetType().Assembly.CodeBase)),
+            Process.Start(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Path.GetFileName(this.GetType().Assembly.CodeBase)),
                                        Process.GetCurrentProcess().Id + " client " + Program.SessionId + " " + producerId + 
                                        " " + (Logger.GetSink<NamedPipeLoggingSink>().PipeServerName ?? string.Empty));
             // Waits at most 5 minutes; on timeout GetFreeProducer sees no new producer and spawns

@@ -207,7 +207,7 @@ namespace LorvoNo.Connector.Exchange.Notifier.Client.Notifier
                 if (this.mapiOptions == null)
                 {
                     this.mapiOptions = new SortedDictionary<string, int>(StringComparer.OrdinalIgnoreCase);
-                    var mapiOptPath = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(System.Diagnostics.Process.GetCurrentProcess().MainModule.FileName), "mapi.opt");
+                    var mapiOptPath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "mapi.opt");
                     if (System.IO.File.Exists(mapiOptPath))
                     {
                         try

@@ -112,8 +112,12 @@ namespace LorvoNo.Connector.Exchange
                 Environment.Exit(0);
             }
 
-            // Blocks until the parent exits; the exit code is ignored.
-            parentProcess.WaitForExit();
+            // Waits until the parent exits; the exit code is ignored. Mono's WaitForExit returns at
+            // once for a process that is not our child, while HasExited follows it.
+            while (!parentProcess.HasExited)
+            {
+                Thread.Sleep(TimeSpan.FromSeconds(1));
+            }
             Environment.Exit(0);
         }
 

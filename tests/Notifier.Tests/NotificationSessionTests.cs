@@ -1,0 +1,96 @@
+using System;
+using System.Collections.Concurrent;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.ServiceModel;
+using LorvoNo.Connector;
+using LorvoNo.Connector.Exchange;
+using LorvoNo.Connector.Exchange.ChangeSet;
+using LorvoNo.Connector.Exchange.Interface;
+using LorvoNo.Connector.Exchange.Notifier.Client;
+using LorvoNo.Connector.Exchange.Notifier.Client.Notifier;
+using LorvoNo.Connector.Exchange.Notifier.Service;
+using Xunit;
+using Proxy = LorvoNo.Connector.Exchange.Notifier.Client.NotifierProxy;
+
+namespace Notifier.Tests
+{
+    /// <summary>
+    /// The notifier's session (012) with a consumer (013, the agent's side) and a producer (013,
+    /// the worker's side) on the MAPI stand-in.
+    /// </summary>
+    public class NotificationSessionTests
+    {
+        /// <summary>
+        /// The session hands the worker the profile and a mail store, the worker watches that store,
+        /// and a new appointment there goes out through its pump to the session and on to the
+        /// consumer's dispatch. The pump's calls go over netTcp on 127.0.0.1, as Mono's WCF carries
+        /// no duplex named pipe; registrations and the callbacks to worker and consumer (two-way,
+        /// which Mono's WCF does not carry back) reach them in-process, through the data contracts
+        /// of both sides.
+        /// </summary>
+        [Fact]
+        public void AStoreChangeSeenByTheProducerReachesTheConsumer()
+        {
+            var service = new NotificationSessionService();
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            string address = "net.tcp://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/ExNotifier";
+            listener.Stop();
+            IcsChangeSetPathBuilder.DeleteStateFiles(5);
+            var host = new ServiceHost(service);
+            host.AddServiceEndpoint(typeof(INotificationSession), new NetTcpBinding(SecurityMode.None), address);
+            host.Open();
+            try
+            {
+                var consumer = new NotificationConsumer(null);
+                var dispatched = new BlockingCollection<Tuple<int, MessageFolderType, EntryId, MessageAction>>();
+                consumer.DispatchMessage += (storeId, folder, messageId, action) => dispatched.Add(Tuple.Create(storeId, folder, messageId, action));
+                Register(new NotificationConsumerCallback(consumer), service.RegisterConsumer);
+
+                var producer = new NotificationProducer();
+                var producerCallback = new NotificationProducerCallback(producer);
+                producer.Client = new Proxy.NotificationSessionClient(new InstanceContext(producerCallback), new NetTcpBinding(SecurityMode.None), new EndpointAddress(address));
+                Register(producerCallback, service.RegisterProducer);
+
+                service.SetProfile("notifier@example.test");
+                Assert.True(service.RegisterMailStore(5, "anna@example.test", 30, 30, (int)MessageFolderType.Appointment));
+
+                var backend = new Backend(true);
+                backend.Login("anna@example.test");
+                MessageStore store = backend.OpenMessageStore("anna@example.test", true);
+                EntryId calendar = store.GetIPMFolders().First(f => f.ContainerClass == "IPF.Appointment").Id;
+                EntryId created;
+                using (MessageEx appointment = store.CreateMessageEx(calendar))
+                {
+                    appointment.SetPropString((uint)MessageProperty.PidTagSubject, "Review");
+                    appointment.Save();
+                    created = appointment.GetEntryId();
+                }
+                service.ForceChangeSetRun();
+
+                Tuple<int, MessageFolderType, EntryId, MessageAction> received;
+                Assert.True(dispatched.TryTake(out received, TimeSpan.FromSeconds(20)));
+                Assert.Equal(Tuple.Create(5, MessageFolderType.Appointment, created, MessageAction.Added), received);
+            }
+            finally
+            {
+                host.Abort();
+                IcsChangeSetPathBuilder.DeleteStateFiles(5);
+            }
+        }
+
+        /// <summary>
+        /// Registers a party with the session the way its duplex channel would: the session takes
+        /// the callback from the operation context.
+        /// </summary>
+        static void Register(Proxy.INotificationSessionCallback callback, Action register)
+        {
+            using (new OperationContextScope(new OperationContext(new SessionCallbackChannel(callback))))
+            {
+                register();
+            }
+        }
+    }
+}

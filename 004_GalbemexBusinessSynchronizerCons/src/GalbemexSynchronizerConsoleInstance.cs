@@ -1,4 +1,6 @@
 using LorvoNo.Synchronizer.Core.Business.Service;
+using LorvoNo.Synchronizer.Core.Business.Service.Impl;
+using LorvoNo.Synchronizer.Core.Data.Configuration.Exceptions;
 
 namespace Galbemex.Business.Synchronizer.Console
 {

@@ -1,5 +1,7 @@
 using LorvoNo.Connector.Logging;
 using LorvoNo.Synchronizer.Core.Business.Service;
+using LorvoNo.Synchronizer.Core.Business.Service.Impl;
+using LorvoNo.Synchronizer.Core.Data.Configuration.Enums;
 using System;
 
 namespace Galbemex.Business.Synchronizer.Console

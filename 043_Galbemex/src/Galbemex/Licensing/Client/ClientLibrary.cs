@@ -3,6 +3,7 @@ namespace Galbemex.Licensing.Client
     using Galbemex.Core;
     using Galbemex.Core.Diagnostics.Log;
     using System;
+    using System.Threading.Tasks;
 
     /// <summary>
     /// Activates and checks a licence of one application instance at the licensing service. Any
@@ -33,7 +34,9 @@ namespace Galbemex.Licensing.Client
             try
             {
                 service = new LicensingService.LicenseServiceClient();
-                LicenseResponse response = ToResponse(service.activateLicense(vendor, applicationInstanceId, applicationVersion, customerNumber, activationKey, applicationTypeId));
+                // Mono's HTTP client resumes its awaits on the caller's SynchronizationContext, which a
+                // UI thread blocked in this call never runs; the call goes out from a pool thread instead.
+                LicenseResponse response = ToResponse(Task.Run(() => service.activateLicense(vendor, applicationInstanceId, applicationVersion, customerNumber, activationKey, applicationTypeId)).GetAwaiter().GetResult());
                 service.Close();
                 return response;
             }
@@ -55,7 +58,7 @@ namespace Galbemex.Licensing.Client
             try
             {
                 service = new LicensingService.LicenseServiceClient();
-                LicenseResponse response = ToResponse(service.validateLicense(vendor, applicationInstanceId, licenseType));
+                LicenseResponse response = ToResponse(Task.Run(() => service.validateLicense(vendor, applicationInstanceId, licenseType)).GetAwaiter().GetResult());
                 service.Close();
                 return response;
             }

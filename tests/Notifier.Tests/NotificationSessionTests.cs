@@ -4,6 +4,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.ServiceModel;
+using System.ServiceModel.Channels;
 using LorvoNo.Connector;
 using LorvoNo.Connector.Exchange;
 using LorvoNo.Connector.Exchange.ChangeSet;
@@ -39,8 +40,14 @@ namespace Notifier.Tests
             string address = "net.tcp://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/ExNotifier";
             listener.Stop();
             IcsChangeSetPathBuilder.DeleteStateFiles(5);
+            // Mono's netTcp binding holds a transaction-flow element whose listener and factory
+            // leave an ambient TransactionScope on the thread that opens them; a later test's
+            // SQLite journal on that thread would enlist in it, or fail once it is complete. The
+            // notifier's named pipes carry no such element, so the stand-in transport goes without.
+            var binding = new CustomBinding(new NetTcpBinding(SecurityMode.None));
+            binding.Elements.Remove<TransactionFlowBindingElement>();
             var host = new ServiceHost(service);
-            host.AddServiceEndpoint(typeof(INotificationSession), new NetTcpBinding(SecurityMode.None), address);
+            host.AddServiceEndpoint(typeof(INotificationSession), binding, address);
             host.Open();
             try
             {
@@ -51,7 +58,7 @@ namespace Notifier.Tests
 
                 var producer = new NotificationProducer();
                 var producerCallback = new NotificationProducerCallback(producer);
-                producer.Client = new Proxy.NotificationSessionClient(new InstanceContext(producerCallback), new NetTcpBinding(SecurityMode.None), new EndpointAddress(address));
+                producer.Client = new Proxy.NotificationSessionClient(new InstanceContext(producerCallback), binding, new EndpointAddress(address));
                 Register(producerCallback, service.RegisterProducer);
 
                 service.SetProfile("notifier@example.test");

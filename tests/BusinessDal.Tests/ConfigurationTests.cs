@@ -70,7 +70,7 @@ namespace BusinessDal.Tests
         [Fact]
         public void ManagerListsUsersOverRemotingAndRefusesActivation()
         {
-            int port = DalHost.FreePort();
+            int port = Loopback.FreePort();
             IDictionary props = new Hashtable();
             props["port"] = port;
             props["name"] = "bizdal-test";

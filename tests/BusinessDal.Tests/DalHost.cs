@@ -35,7 +35,7 @@ namespace BusinessDal.Tests
             foreach (string file in Files)
                 File.Copy(Path.Combine(TestFolder, file), Path.Combine(Folder, file));
 
-            Address = "http://127.0.0.1:" + FreePort() + "/GalbemexBusinessDALWCFService";
+            Address = "http://127.0.0.1:" + Loopback.FreePort() + "/GalbemexBusinessDALWCFService";
             string config = File.ReadAllText(Path.Combine(TestFolder, Exe + ".config"));
             File.WriteAllText(Path.Combine(Folder, Exe + ".config"), config.Replace("http://127.0.0.1:8766/GalbemexBusinessDALWCFService", Address));
 
@@ -82,15 +82,6 @@ namespace BusinessDal.Tests
             if (!process.WaitForExit(10000))
                 process.Kill();
             Directory.Delete(Folder, true);
-        }
-
-        public static int FreePort()
-        {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
         }
     }
 }

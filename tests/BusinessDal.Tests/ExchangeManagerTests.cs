@@ -20,7 +20,7 @@ namespace BusinessDal.Tests
                 new SqliteCommand("CREATE TABLE mailboxes (address TEXT, display_name TEXT);" +
                     "INSERT INTO mailboxes VALUES ('kari@example.com', 'Kari Nordmann'), ('ola@example.com', 'Ola Hansen')", connection).ExecuteNonQuery();
             }
-            string prefix = "http://127.0.0.1:" + DalHost.FreePort() + "/oab/";
+            string prefix = "http://127.0.0.1:" + Loopback.FreePort() + "/oab/";
             using (var server = new OfflineAddressBookServer.OfflineAddressBookServer(prefix, store))
             {
                 server.Start();

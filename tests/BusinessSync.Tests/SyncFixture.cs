@@ -40,7 +40,7 @@ namespace BusinessSync.Tests
             // The agents' own files (EWS sync states) go to the user's data folder: one of this run.
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(Dir, "data"));
 
-            int port = FreePort();
+            int port = Loopback.FreePort();
             string address = "http://127.0.0.1:" + port + "/GalbemexBusinessDALWCFService";
             ProcessManagementInformation.StartupContext = new ProcessManagementStartupContext(
                 new Dictionary<string, string> { { "AppConfigPath", EngineConfig(address) } });
@@ -171,29 +171,6 @@ namespace BusinessSync.Tests
             return service.FindItems(WellKnownFolderName.Contacts, null, new ItemView(100))
                 .Select(i => Microsoft.Exchange.WebServices.Data.Contact.Bind(service, i.Id, new PropertySet(BasePropertySet.FirstClassProperties)))
                 .FirstOrDefault(c => c.DisplayName == displayName);
-        }
-
-        public static bool WaitFor(Func<bool> condition)
-        {
-            DateTime until = DateTime.UtcNow.AddSeconds(60);
-            while (DateTime.UtcNow < until)
-            {
-                if (condition())
-                {
-                    return true;
-                }
-                System.Threading.Thread.Sleep(500);
-            }
-            return false;
-        }
-
-        private static int FreePort()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
         }
     }
 }

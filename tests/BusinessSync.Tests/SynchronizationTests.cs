@@ -26,7 +26,7 @@ namespace BusinessSync.Tests
             fixture.ExecuteSql("INSERT INTO Appointment (AppointmentAssociateNo, AssociateNo, Description, ExternalProcessing, FromDate, FromTime, ToDate, ToTime) " +
                 "VALUES (1, 2, 'Budget meeting', 2, " + Tomorrow + ", 900, " + Tomorrow + ", 1030)");
 
-            Assert.True(SyncFixture.WaitFor(() => fixture.Appointments("Budget meeting").Count == 1), "the appointment did not reach the mailbox");
+            Assert.True(Loopback.WaitFor(() => fixture.Appointments("Budget meeting").Count == 1), "the appointment did not reach the mailbox");
             Appointment appointment = fixture.Appointments("Budget meeting").Single();
             Assert.Equal(DateTime.Today.AddDays(1).AddHours(9), appointment.Start.ToLocalTime());
             Assert.Equal(DateTime.Today.AddDays(1).AddHours(10.5), appointment.End.ToLocalTime());
@@ -43,7 +43,7 @@ namespace BusinessSync.Tests
             };
             appointment.Save(WellKnownFolderName.Calendar);
 
-            Assert.True(SyncFixture.WaitFor(() => fixture.QuerySql("SELECT * FROM Appointment WHERE Description = 'Lunch with supplier'").Count == 1), "no VBus appointment");
+            Assert.True(Loopback.WaitFor(() => fixture.QuerySql("SELECT * FROM Appointment WHERE Description = 'Lunch with supplier'").Count == 1), "no VBus appointment");
             var row = fixture.QuerySql("SELECT * FROM Appointment WHERE Description = 'Lunch with supplier'").Single();
             Assert.Equal(1L, row["AppointmentAssociateNo"]);
             Assert.Equal((long)DateTimeConverter.GetDate(DateTime.Today.AddDays(2)), row["FromDate"]);
@@ -56,11 +56,11 @@ namespace BusinessSync.Tests
         public void ContactChangedInVBusUpdatesTheExchangeContact()
         {
             // Per reaches Ann's contacts with the first synchronization run, as Acme's contact.
-            Assert.True(SyncFixture.WaitFor(() => fixture.Contact("Per") != null), "the contact did not reach the mailbox");
+            Assert.True(Loopback.WaitFor(() => fixture.Contact("Per") != null), "the contact did not reach the mailbox");
 
             fixture.ExecuteSql("UPDATE Associate SET Phone = '22 99 99 99' WHERE AssociateNo = 3");
 
-            Assert.True(SyncFixture.WaitFor(() => fixture.Contact("Per").PhoneNumbers[PhoneNumberKey.BusinessPhone] == "22 99 99 99"), "the contact was not updated");
+            Assert.True(Loopback.WaitFor(() => fixture.Contact("Per").PhoneNumbers[PhoneNumberKey.BusinessPhone] == "22 99 99 99"), "the contact was not updated");
             Contact contact = fixture.Contact("Per");
             Assert.Equal("Acme", contact.CompanyName);
             Assert.Equal("Storgata 1" + Environment.NewLine + "Bygg B", contact.PhysicalAddresses[PhysicalAddressKey.Business].Street);
@@ -71,11 +71,11 @@ namespace BusinessSync.Tests
         {
             fixture.ExecuteSql("INSERT INTO Appointment (AppointmentAssociateNo, Description, ExternalProcessing, FromDate, FromTime, ToDate, ToTime) " +
                 "VALUES (1, 'Cancelled visit', 2, " + Tomorrow + ", 1300, " + Tomorrow + ", 1400)");
-            Assert.True(SyncFixture.WaitFor(() => fixture.Appointments("Cancelled visit").Count == 1), "the appointment did not reach the mailbox");
+            Assert.True(Loopback.WaitFor(() => fixture.Appointments("Cancelled visit").Count == 1), "the appointment did not reach the mailbox");
 
             fixture.ExecuteSql("DELETE FROM Appointment WHERE Description = 'Cancelled visit'");
 
-            Assert.True(SyncFixture.WaitFor(() => fixture.Appointments("Cancelled visit").Count == 0), "the appointment was not removed");
+            Assert.True(Loopback.WaitFor(() => fixture.Appointments("Cancelled visit").Count == 0), "the appointment was not removed");
         }
     }
 

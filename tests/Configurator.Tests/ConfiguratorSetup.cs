@@ -63,7 +63,7 @@ namespace Configurator.Tests
                     command.ExecuteNonQuery();
                 }
             }
-            OabUrl = "http://127.0.0.1:" + FreePort() + "/OAB/";
+            OabUrl = "http://127.0.0.1:" + Loopback.FreePort() + "/OAB/";
             oab = new OfflineAddressBookServer.OfflineAddressBookServer(OabUrl, store);
             oab.Start();
 
@@ -75,14 +75,6 @@ namespace Configurator.Tests
 
         public string OabUrl { get; private set; }
 
-        public static int FreePort()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
-        }
 
         public ConfiguratorManager Manager { get; private set; }
 

@@ -37,7 +37,7 @@ namespace Configurator.Tests
         [Fact]
         public void LicencePageStaysWhenTheLicensingServiceRefuses()
         {
-            string prefix = "http://127.0.0.1:" + ConfiguratorSetup.FreePort() + "/";
+            string prefix = "http://127.0.0.1:" + Loopback.FreePort() + "/";
             using (var server = new RefusingLicensingServer(prefix))
             using (var setup = new ConfiguratorSetup())
             using (var wizard = new SetupWizard(setup.Manager))
@@ -74,7 +74,7 @@ namespace Configurator.Tests
                 var exchange = Ui.Field<ExchangeSettingsConfigurationPage>(wizard, "exchangeSettingsConfigurationPage1");
                 Ui.Field<TextEdit>(exchange, "emailEdit").Text = "sync@galbemex.test";
                 Ui.Field<TextEdit>(exchange, "passwordEdit").Text = "mailbox";
-                Ui.Field<TextEdit>(exchange, "oabUrlEdit").Text = "http://127.0.0.1:" + ConfiguratorSetup.FreePort() + "/OAB/";
+                Ui.Field<TextEdit>(exchange, "oabUrlEdit").Text = "http://127.0.0.1:" + Loopback.FreePort() + "/OAB/";
 
                 var messages = Ui.Answering(DialogResult.OK, () => Ui.Click(control, "nextButton"));
                 Assert.StartsWith("Unable to connect to Exchange Server!", Assert.Single(messages));

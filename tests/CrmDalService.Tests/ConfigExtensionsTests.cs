@@ -35,7 +35,7 @@ namespace CrmDalService.Tests
         [Fact]
         public void ActivationIsRefusedWhenTheLicensingServiceRefuses()
         {
-            string prefix = "http://127.0.0.1:" + TestDomain.FreePort() + "/";
+            string prefix = "http://127.0.0.1:" + Loopback.FreePort() + "/";
             using (var licensing = new RefusingLicensingServer(prefix))
             using (var host = new DalHost(prefix + "LicensingService"))
             {

@@ -31,7 +31,7 @@ namespace CrmDalService.Tests
         {
             System.IO.Directory.CreateDirectory(directory);
             File.Copy(Path.Combine(TestDomain.Directory, "SalesServer.sql"), Path.Combine(directory, "SalesServer.sql"));
-            Port = TestDomain.FreePort();
+            Port = Loopback.FreePort();
             var config = XDocument.Load(Path.Combine(TestDomain.Directory, "Galbemex.CRM.DAL.WCF.Host.exe.config"));
             config.Descendants("add").Single(a => (string)a.Attribute("key") == "Galbemex.Licensing.Client.LicensingServiceUrl").SetAttributeValue("value", licensingServiceUrl);
             XElement endpoint = config.Descendants("endpoint").Single();

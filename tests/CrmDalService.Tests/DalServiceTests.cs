@@ -133,7 +133,7 @@ namespace CrmDalService.Tests
         [Fact]
         public void HostRefusesToStartWhenTheLicenceIsRefused()
         {
-            string prefix = "http://127.0.0.1:" + TestDomain.FreePort() + "/";
+            string prefix = "http://127.0.0.1:" + Loopback.FreePort() + "/";
             using (var licensing = new RefusingLicensingServer(prefix))
             using (var host = new DalHost(prefix + "LicensingService"))
             {

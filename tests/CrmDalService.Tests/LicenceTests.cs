@@ -28,7 +28,7 @@ namespace CrmDalService.Tests
         [Fact]
         public void UnreachableLicensingServiceIsARefusal()
         {
-            using (var domain = new TestDomain(LicensingConfig("http://127.0.0.1:" + TestDomain.FreePort() + "/LicensingService")))
+            using (var domain = new TestDomain(LicensingConfig("http://127.0.0.1:" + Loopback.FreePort() + "/LicensingService")))
             {
                 Assert.StartsWith("False|Offline|", domain.Create<Activator>().Activate());
             }

@@ -37,7 +37,7 @@ namespace CrmSync.Tests
                 End = Day.AddHours(hour + 1).ToUniversalTime()
             };
             appointment.Save(WellKnownFolderName.Calendar, SendInvitationsMode.SendToNone);
-            Assert.True(SyncFixture.WaitFor(() => sync.Activities(subject).Count == 1), "the appointment did not reach the CRM");
+            Assert.True(Loopback.WaitFor(() => sync.Activities(subject).Count == 1), "the appointment did not reach the CRM");
             return appointment;
         }
 
@@ -86,7 +86,7 @@ namespace CrmSync.Tests
             activities.bcSetValueFromStr((int)Activity_Properties.ACT_Title, "Planning (room changed)");
             activities.bcSaveRecord();
 
-            Assert.True(SyncFixture.WaitFor(() => sync.Appointments("Planning (room changed)").Count == 1), "the CRM change did not reach the mailbox");
+            Assert.True(Loopback.WaitFor(() => sync.Appointments("Planning (room changed)").Count == 1), "the CRM change did not reach the mailbox");
             Appointment appointment = sync.Appointments("Planning (room changed)").Single();
             Assert.Equal("Room 2", appointment.Location);
             Assert.Equal(Day.AddHours(13), appointment.Start.ToLocalTime());
@@ -99,19 +99,19 @@ namespace CrmSync.Tests
 
             appointment.Delete(DeleteMode.HardDelete);
 
-            Assert.True(SyncFixture.WaitFor(() => sync.Activities("Lunch").Count == 0), "the CRM activity was not deleted");
+            Assert.True(Loopback.WaitFor(() => sync.Activities("Lunch").Count == 0), "the CRM activity was not deleted");
         }
 
         [Fact]
         public void ActivityDeletedInTheCrmIsDeletedInTheMailboxByTheHousekeepingRun()
         {
             PutIntoMailbox("Site visit", 15);
-            Assert.True(SyncFixture.WaitFor(() => sync.Appointments("Site visit").Count == 1));
+            Assert.True(Loopback.WaitFor(() => sync.Appointments("Site visit").Count == 1));
 
             new ActivityCRUD(sync.Crm).Delete(sync.Activities("Site visit").Single().UniqueGUID);
             sync.Synchronizer.Housekeeping();
 
-            Assert.True(SyncFixture.WaitFor(() => sync.Appointments("Site visit").Count == 0), "the mailbox item was not deleted");
+            Assert.True(Loopback.WaitFor(() => sync.Appointments("Site visit").Count == 0), "the mailbox item was not deleted");
         }
     }
 }

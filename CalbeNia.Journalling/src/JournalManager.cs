@@ -231,7 +231,7 @@ namespace CalbeNia.Journalling
             JournalRecordTuple tuple = record as JournalRecordTuple;
             List<object> values = tuple == null ? new List<object>() : new List<object>(tuple.Values);
             if (values.Count > columns.Length)
-                throw new ArgumentException("Record " + record.RecordId + " of source " + record.Source.SourceId + " has " + values.Count + " values for " + columns.Length + " columns");
+                throw new FieldAccessException("Record " + record.RecordId + " of source " + record.Source.SourceId + " has " + values.Count + " values for " + columns.Length + " columns");
             while (values.Count < columns.Length)
                 values.Add(null);
             return values;
@@ -247,7 +247,7 @@ namespace CalbeNia.Journalling
                 if (registered.SourceId == source.SourceId)
                     return registered;
             }
-            throw new InvalidOperationException("Journal source is not registered: " + source.SourceId);
+            throw new FieldAccessException("Journal source is not registered: " + source.SourceId);
         }
 
         private IJournalSource GetSource(JournalRecord record)
@@ -292,7 +292,7 @@ namespace CalbeNia.Journalling
         private SqliteCommand CreateCommand(string sql, IDictionary<string, object> parameters)
         {
             if (this.connection == null)
-                throw new InvalidOperationException("Journal is not initialized: " + this.path);
+                throw new FieldAccessException("Journal is not initialized: " + this.path);
 
             SqliteCommand command = this.connection.CreateCommand();
             command.CommandText = sql;

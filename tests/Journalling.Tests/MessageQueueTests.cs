@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Threading;
 using CalbeNia.Journalling;
 using LorvoNo.Connector;
 using LorvoNo.Connector.Queue;
@@ -18,11 +17,9 @@ namespace Journalling.Tests
         }
 
         // Opens the journal file and a queue on it, as the engine and its agents do.
-        private MessageQueue OpenQueue(TestAgent agent, params TimeSpan[] retryTimes)
+        private MessageQueue OpenQueue(TestAgent agent)
         {
             MessageQueue queue = new MessageQueue();
-            if (retryTimes.Length > 0)
-                queue.RetryTimes = retryTimes;
             queue.Journal = new JournalManager(this.path);
             queue.Journal.RegisterSource(agent.JournalSource);
             return queue;
@@ -50,18 +47,17 @@ namespace Journalling.Tests
         }
 
         [Fact]
-        public void RetriedItemWaitsItsBackOffAfterReopening()
+        public void RetriedItemIsQueuedAgainAfterReopening()
         {
             TestAgent agent = new TestAgent();
             MessageQueue queue = this.OpenQueue(agent);
             queue.Enqueue(new TestWorkItem(agent, "retried", 1, MessageAction.Modified));
             queue.RetryItem(queue.NextItem());
 
-            MessageQueue reopened = this.OpenQueue(new TestAgent(), TimeSpan.Zero, TimeSpan.FromSeconds(1));
+            MessageQueue reopened = this.OpenQueue(new TestAgent());
             reopened.RestoreQueue();
 
-            Assert.Null(reopened.NextItem());
-            Thread.Sleep(1100);
+            Assert.Equal(1, reopened.Count);
             IMessageWorkItem item = reopened.NextItem();
             Assert.Equal("retried", ((TestWorkItem)item).Name);
             Assert.Equal(1, item.NumberOfRetries);

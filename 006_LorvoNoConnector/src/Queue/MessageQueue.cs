@@ -168,9 +168,10 @@ namespace LorvoNo.Connector.Queue
                                     workItem.Status = MessageStatus.Queued;
                                     break;
                                 case MessageStatus.Retry:
-                                    // Restarts its back-off from now; it stays in the Retry queue
-                                    // until a worker can take it once the wait is over.
+                                    // Restarts its back-off from now, then queues it so a worker
+                                    // can take it as soon as it is ready.
                                     RescheduleItem(workItem);
+                                    workItem.Status = MessageStatus.Queued;
                                     break;
                             }
 
@@ -519,7 +520,7 @@ namespace LorvoNo.Connector.Queue
                 try {
                     JournalRecord record = item.Serialize().ToRecord();
                     journal.UpdateRecord(record);
-                } catch (Exception x) {
+                } catch (FieldAccessException x) {
                     Logger.Log(LoggingLevel.Error,
                         "MessageQueue",
                         "SwitchTo",

@@ -2,6 +2,8 @@ using Microsoft.Exchange.WebServices.Autodiscover;
 using System;
 using Galbemex.Crm.Synchronizer.Exchange.Agent.Services;
 using Galbemex.Crm.Synchronizer.Exchange.Agent.Services.Activator;
+// ApplyBaseConfiguration takes 037's copy of the class below.
+using CrmActivatedInstance = Galbemex.Crm.Synchronizer.Exchange.Agent.Services.Activator.ExchangeServiceActivatedInstance<Microsoft.Exchange.WebServices.Autodiscover.AutodiscoverService>;
 
 namespace Galbemex.Business.Synchronizer.Exchange.Agent.Services.Activator
 {
@@ -14,15 +16,15 @@ namespace Galbemex.Business.Synchronizer.Exchange.Agent.Services.Activator
 			return ActivateInstance (config).ApplyBaseConfiguration ("https://pilot.outlook.com/").AutodiscoverServiceUrl ().AllowFollowUrlRedirection().Service;
 		}
 
-		static ExchangeServiceActivatedInstance<AutodiscoverService> ActivateInstance (ServiceClientConfiguration config)
+		static CrmActivatedInstance ActivateInstance (ServiceClientConfiguration config)
 		{
-			return new ExchangeServiceActivatedInstance<AutodiscoverService> { 
+			return new CrmActivatedInstance { 
 				Service = new AutodiscoverService (ExchangeServiceBaseActivator.GetMininumRequiredExchangeServerVersion (config)), 
 				Config = config 
 			};
 		}
 			
-		static ExchangeServiceActivatedInstance<AutodiscoverService> AllowFollowUrlRedirection(this ExchangeServiceActivatedInstance<AutodiscoverService> instance)
+		static CrmActivatedInstance AllowFollowUrlRedirection(this CrmActivatedInstance instance)
 		{			
 			var service = instance.Service;
 
@@ -37,7 +39,7 @@ namespace Galbemex.Business.Synchronizer.Exchange.Agent.Services.Activator
 			return instance;
 		}
 
-		static ExchangeServiceActivatedInstance<AutodiscoverService> AutodiscoverServiceUrl (this ExchangeServiceActivatedInstance<AutodiscoverService> instance)
+		static CrmActivatedInstance AutodiscoverServiceUrl (this CrmActivatedInstance instance)
 		{
 			var config = instance.Config;
 			var service = instance.Service;
@@ -53,6 +55,19 @@ namespace Galbemex.Business.Synchronizer.Exchange.Agent.Services.Activator
 			}
 
 			return instance;
+		}
+	}
+
+	public class ExchangeServiceActivatedInstance<T> where T : Microsoft.Exchange.WebServices.Data.ExchangeServiceBase
+	{
+		public T Service
+		{
+			get;
+			set;
+		}
+		public ServiceClientConfiguration Config {
+			get;
+			set;
 		}
 	}
 }

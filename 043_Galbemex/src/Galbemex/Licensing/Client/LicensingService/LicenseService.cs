@@ -6,7 +6,6 @@ namespace Galbemex.Licensing.Client.LicensingService {
     using System.Xml.Schema;
     using System.Xml.Serialization;
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [ServiceContractAttribute(Namespace=LicenseServiceClient.ServiceNamespace, ConfigurationName="LicensingService.LicenseService")]
     [XmlSerializerFormatAttribute()]
     public interface LicenseService {
@@ -26,8 +25,6 @@ namespace Galbemex.Licensing.Client.LicensingService {
     /// SOAP 1.1 client of the licensing service over plain HTTP. The application's config file
     /// names the service address in appSettings under UrlSettingKey.
     /// </summary>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public class LicenseServiceClient : ClientBase<LicenseService>, LicenseService {
 
         internal const string ServiceNamespace = "http://service.licensing.galbemex/";
@@ -36,7 +33,6 @@ namespace Galbemex.Licensing.Client.LicensingService {
 
         public LicenseServiceClient() :
                 base(new BasicHttpBinding(), new EndpointAddress(ConfigurationManager.AppSettings[UrlSettingKey] ?? "http://127.0.0.1:8095/LicensingService")) {
-            jhDQaVbSQkG3C1YdXk.ToTym7w4QNT6kytNVX.mTsdI7HzWaHs1();
         }
 
         public validateLicenseReply activateLicense(string vendor, string applicationInstanceId, string applicationVersion, long customerNumber, string activationKey, long applicationTypeId) {
@@ -48,7 +44,6 @@ namespace Galbemex.Licensing.Client.LicensingService {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18408")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [XmlTypeAttribute(Namespace=LicenseServiceClient.ServiceNamespace)]
@@ -79,28 +74,24 @@ namespace Galbemex.Licensing.Client.LicensingService {
         }
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18408")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [XmlTypeAttribute(Namespace=LicenseServiceClient.ServiceNamespace)]
     public partial class licenseFileReply {
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18408")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [XmlTypeAttribute(Namespace=LicenseServiceClient.ServiceNamespace)]
     public partial class agreement {
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18408")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [XmlTypeAttribute(Namespace=LicenseServiceClient.ServiceNamespace)]
     public partial class operationReply {
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18408")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [XmlTypeAttribute(Namespace=LicenseServiceClient.ServiceNamespace)]
@@ -146,7 +137,6 @@ namespace Galbemex.Licensing.Client.LicensingService {
         public usageCompanyServices[] services;
     }
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18408")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [XmlTypeAttribute(Namespace=LicenseServiceClient.ServiceNamespace)]

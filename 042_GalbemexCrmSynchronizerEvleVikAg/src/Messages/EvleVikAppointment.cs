@@ -118,6 +118,18 @@ namespace Galbemex.Crm.Synchronizer.EvleVik.Agent.Messages
             set { model.AllocatedFor = value; }
         }
 
+        public bool IsOrganizer
+        {
+            get { return model.IsOrganizer; }
+            set { model.IsOrganizer = value; }
+        }
+
+        public string CleanGlobalObjectId
+        {
+            get { return model.CleanGlobalObjectId; }
+            set { model.CleanGlobalObjectId = value; }
+        }
+
         public int RecurrenceFrequency
         {
             get { return model.RecurrenceFrequency; }
@@ -164,6 +176,8 @@ namespace Galbemex.Crm.Synchronizer.EvleVik.Agent.Messages
             this.ActivityCategoryNo = info.ActivityCategoryNo;
             this.TypeNo = info.TypeNo;
             this.AllocatedFor = info.AllocatedFor;
+            this.IsOrganizer = info.IsOrganizer;
+            this.CleanGlobalObjectId = info.CleanGlobalObjectId;
             this.RecurrenceFrequency = info.RecurrenceFrequency;
             this.RecurrenceInterval = info.RecurrenceInterval;
             this.RecurrenceStartDate = info.RecurrenceStartDate;

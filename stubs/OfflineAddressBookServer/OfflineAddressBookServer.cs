@@ -1,7 +1,8 @@
 // Stand-in for an Exchange server's offline address book (OAB) virtual directory: serves OAB.xml and
 // one full OAB v4 details file (LZX container with stored blocks) listing the mailboxes of the EWS
 // stand-in's store (EWS_STORE, else the folder "ExchangeStore" next to the program; table
-// mailboxes of mailboxes.db). Credentials are not checked.
+// mailboxes of mailboxes.db). A request signs in (Basic) with a mailbox's address and password
+// from that table; any other is answered 401 Unauthorized.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -24,6 +25,7 @@ namespace OfflineAddressBookServer
         {
             this.store = store;
             listener.Prefixes.Add(prefix);
+            listener.AuthenticationSchemes = AuthenticationSchemes.Basic;
         }
 
         public static string DefaultStore
@@ -53,10 +55,17 @@ namespace OfflineAddressBookServer
                 }
                 try
                 {
-                    byte[] body = context.Request.Url.AbsolutePath.EndsWith("/OAB.xml", StringComparison.OrdinalIgnoreCase)
+                    var identity = context.User == null ? null : context.User.Identity as HttpListenerBasicIdentity;
+                    bool signedIn = identity != null && SignsIn(identity.Name, identity.Password);
+                    byte[] body = !signedIn ? null : context.Request.Url.AbsolutePath.EndsWith("/OAB.xml", StringComparison.OrdinalIgnoreCase)
                         ? Encoding.UTF8.GetBytes("<OAB><OAL name=\"Default Offline Address Book\"><Full>full.lzx</Full></OAL></OAB>")
                         : context.Request.Url.AbsolutePath.EndsWith("/full.lzx", StringComparison.OrdinalIgnoreCase) ? Lzx(Details(Mailboxes())) : null;
-                    if (body == null)
+                    if (!signedIn)
+                    {
+                        context.Response.StatusCode = 401;
+                        context.Response.AddHeader("WWW-Authenticate", "Basic realm=\"OAB\"");
+                    }
+                    else if (body == null)
                         context.Response.StatusCode = 404;
                     else
                         context.Response.OutputStream.Write(body, 0, body.Length);
@@ -67,6 +76,24 @@ namespace OfflineAddressBookServer
                     context.Response.StatusCode = 500;
                 }
                 context.Response.Close();
+            }
+        }
+
+        private bool SignsIn(string address, string password)
+        {
+            string database = Path.Combine(store, "mailboxes.db");
+            if (!File.Exists(database))
+                return false;
+            using (var connection = new SqliteConnection("Data Source=" + database + ";Version=3;"))
+            {
+                connection.Open();
+                using (var command = connection.CreateCommand())
+                {
+                    command.CommandText = "SELECT COUNT(*) FROM mailboxes WHERE address = @address AND password = @password";
+                    command.Parameters.AddWithValue("@address", address.ToLowerInvariant());
+                    command.Parameters.AddWithValue("@password", password);
+                    return Convert.ToInt64(command.ExecuteScalar()) > 0;
+                }
             }
         }
 

@@ -17,8 +17,8 @@ namespace BusinessDal.Tests
             using (SqliteConnection connection = new SqliteConnection("Data Source=" + Path.Combine(store, "mailboxes.db")))
             {
                 connection.Open();
-                new SqliteCommand("CREATE TABLE mailboxes (address TEXT, display_name TEXT);" +
-                    "INSERT INTO mailboxes VALUES ('kari@example.com', 'Kari Nordmann'), ('ola@example.com', 'Ola Hansen')", connection).ExecuteNonQuery();
+                new SqliteCommand("CREATE TABLE mailboxes (address TEXT PRIMARY KEY, display_name TEXT, password TEXT);" +
+                    "INSERT INTO mailboxes VALUES ('kari@example.com', 'Kari Nordmann', 'secret'), ('ola@example.com', 'Ola Hansen', 'ola-pw')", connection).ExecuteNonQuery();
             }
             string prefix = "http://127.0.0.1:" + Loopback.FreePort() + "/oab/";
             using (var server = new OfflineAddressBookServer.OfflineAddressBookServer(prefix, store))

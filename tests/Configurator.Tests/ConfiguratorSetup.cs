@@ -59,7 +59,7 @@ namespace Configurator.Tests
                 connection.Open();
                 using (var command = connection.CreateCommand())
                 {
-                    command.CommandText = "CREATE TABLE mailboxes (address TEXT PRIMARY KEY, display_name TEXT); INSERT INTO mailboxes VALUES ('anna@galbemex.test', 'Anna Berg'), ('sync@galbemex.test', 'Synchronizer')";
+                    command.CommandText = "CREATE TABLE mailboxes (address TEXT PRIMARY KEY, display_name TEXT, password TEXT); INSERT INTO mailboxes VALUES ('anna@galbemex.test', 'Anna Berg', 'anna-pw'), ('sync@galbemex.test', 'Synchronizer', 'mailbox')";
                     command.ExecuteNonQuery();
                 }
             }

@@ -81,6 +81,11 @@ namespace Configurator.Tests
                 Assert.Same(exchangePage, control.SelectedPage);
 
                 Ui.Field<TextEdit>(exchange, "oabUrlEdit").Text = setup.OabUrl;
+                Ui.Field<TextEdit>(exchange, "passwordEdit").Text = "wrong";
+                Assert.Contains("401", Assert.Single(Ui.Answering(DialogResult.OK, () => Ui.Click(control, "nextButton"))));
+                Assert.Same(exchangePage, control.SelectedPage);
+
+                Ui.Field<TextEdit>(exchange, "passwordEdit").Text = "mailbox";
                 Assert.Empty(Ui.Answering(DialogResult.OK, () => Ui.Click(control, "nextButton")));
                 Assert.Same(Ui.Field<WizardPage>(wizard, "exchangeAliasingPage"), control.SelectedPage);
                 Assert.Equal("sync@galbemex.test", Ui.Field<LabelControl>(wizard, "exchangeProfileLabel").Text);

@@ -74,6 +74,9 @@ namespace Microsoft.Exchange.WebServices.Data
             return addresses;
         }
 
+        /// <summary>The reminder and categories Exchange gives every appointment it saves, returned to the saving client.</summary>
+        public static readonly string[] SaveDefaults = { "ReminderDueBy", "ReminderMinutesBeforeStart", "Categories" };
+
         /// <summary>Brings a calendar item's server-side properties in line after a save.</summary>
         public static void Normalize(Dictionary<string, object> bag, string mailbox, ICollection<string> changed)
         {
@@ -107,6 +110,8 @@ namespace Microsoft.Exchange.WebServices.Data
                 bag[StoreProperties.ResponseStatus.Key] = isMeeting ? (int)MeetingResponseType.Organizer : (int)MeetingResponseType.Unknown;
             if (!bag.ContainsKey(StoreProperties.CleanGlobalObjectId.Key)) bag[StoreProperties.CleanGlobalObjectId.Key] = NewGlobalObjectId();
             if (!bag.ContainsKey("ReminderDueBy") && bag.ContainsKey("Start")) bag["ReminderDueBy"] = bag["Start"];
+            if (!bag.ContainsKey("ReminderMinutesBeforeStart")) bag["ReminderMinutesBeforeStart"] = 15;
+            if (!bag.ContainsKey("Categories")) bag["Categories"] = new StringList();
             if (!bag.ContainsKey("Importance")) bag["Importance"] = Importance.Normal;
             if (!bag.ContainsKey("LegacyFreeBusyStatus")) bag["LegacyFreeBusyStatus"] = LegacyFreeBusyStatus.Busy;
 

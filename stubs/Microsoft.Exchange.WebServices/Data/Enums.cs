@@ -53,8 +53,6 @@ namespace Microsoft.Exchange.WebServices.Data
 
     public enum SortDirection { Ascending, Descending }
 
-    public enum ItemTraversal { Shallow, SoftDeleted, Associated }
-
     public enum SyncFolderItemsScope { NormalItems, NormalAndAssociatedItems }
 
     public enum MapiPropertyType { Binary, Boolean, Integer, String, StringArray, SystemTime, Double, Long }

@@ -238,6 +238,8 @@ namespace Microsoft.Exchange.WebServices.Data
                 if (ItemClass == "IPM.Appointment") CalendarRules.Normalize(bag, mailbox, values.Keys);
             });
             Id = new ItemId(stored.Id, stored.ChangeKey);
+            foreach (var key in CalendarRules.SaveDefaults.Where(k => !Bag.ContainsKey(k) && stored.Bag.ContainsKey(k)))
+                Bag[key] = stored.Bag[key];
             TakeSnapshot();
 
             if (mode != SendInvitationsMode.SendToNone)
@@ -443,13 +445,6 @@ namespace Microsoft.Exchange.WebServices.Data
         public FileAttachment GetContactPictureAttachment()
         {
             return Attachments.OfType<FileAttachment>().FirstOrDefault(a => a.IsContactPhoto);
-        }
-
-        public void SetContactPicture(byte[] content)
-        {
-            foreach (var photo in Attachments.OfType<FileAttachment>().Where(a => a.IsContactPhoto).ToList())
-                Attachments.Remove(photo);
-            Attachments.AddFileAttachment("ContactPicture.jpg", content).IsContactPhoto = true;
         }
     }
 

@@ -2,10 +2,12 @@
 // The store lives in a folder: the environment variable EWS_STORE names it, else it is the folder
 // "ExchangeStore" next to the program. Every program that uses the same folder sees the same
 // mailboxes. It holds:
-//   mailboxes.db      (SQLite) the mailboxes, their items, a change sequence for SyncFolderItems,
-//                     and the log of sent meeting messages and mail (table "sent");
+//   mailboxes.db      (SQLite) the mailboxes (table "mailboxes": address, display name, password),
+//                     their items, a change sequence for SyncFolderItems, and the log of sent
+//                     meeting messages and mail (table "sent");
 //   autodiscover.txt  name=value lines the Autodiscover answers come from (written with defaults).
-// Mailboxes are made on first use, as in an organisation that provisions them on demand.
+// Mailboxes are added by the administrator (a row in "mailboxes"); an account signs in with a
+// mailbox's address and password.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -59,7 +61,7 @@ namespace Microsoft.Exchange.WebServices.Data
             Directory.CreateDirectory(root);
             _databasePath = Path.Combine(root, "mailboxes.db");
             Execute(null,
-                "CREATE TABLE IF NOT EXISTS mailboxes (address TEXT PRIMARY KEY, display_name TEXT);" +
+                "CREATE TABLE IF NOT EXISTS mailboxes (address TEXT PRIMARY KEY, display_name TEXT, password TEXT);" +
                 "CREATE TABLE IF NOT EXISTS items (id TEXT PRIMARY KEY, mailbox TEXT NOT NULL, folder INTEGER NOT NULL, item_class TEXT NOT NULL, change_key TEXT NOT NULL, created_seq INTEGER NOT NULL, last_seq INTEGER NOT NULL, deleted INTEGER NOT NULL DEFAULT 0, data BLOB);" +
                 "CREATE INDEX IF NOT EXISTS items_folder ON items (mailbox, folder, last_seq);" +
                 "CREATE TABLE IF NOT EXISTS sequence (value INTEGER NOT NULL);" +
@@ -74,8 +76,8 @@ namespace Microsoft.Exchange.WebServices.Data
                     "# Autodiscover answers of the EWS stand-in (name=value). The EWS stand-in itself reads the store, not these URLs.",
                     "InternalEwsUrl=https://127.0.0.1/EWS/Exchange.asmx",
                     "ExternalEwsUrl=https://127.0.0.1/EWS/Exchange.asmx",
-                    "InternalOABUrl=https://127.0.0.1/OAB/",
-                    "ExternalOABUrl=https://127.0.0.1/OAB/"
+                    "InternalOABUrl=http://127.0.0.1:8096/OAB/",
+                    "ExternalOABUrl=http://127.0.0.1:8096/OAB/"
                 });
             }
         }
@@ -150,9 +152,14 @@ namespace Microsoft.Exchange.WebServices.Data
 
         #region Mailboxes
 
-        public void EnsureMailbox(string address)
+        /// <summary>Whether the address and password are those of a mailbox.</summary>
+        public bool SignsIn(string address, string password)
         {
-            Execute(null, "INSERT OR IGNORE INTO mailboxes (address, display_name) VALUES (@p0, @p1);", address.ToLowerInvariant(), address);
+            return WithConnection((c, t) =>
+            {
+                using (var command = Command(c, t, "SELECT COUNT(*) FROM mailboxes WHERE address = @p0 AND password = @p1;", (address ?? "").ToLowerInvariant(), password))
+                    return Convert.ToInt64(command.ExecuteScalar()) > 0;
+            });
         }
 
         public bool HasMailbox(string address)

@@ -17,7 +17,6 @@ namespace Microsoft.Exchange.WebServices.Data
         public DateTime StartDate { get; set; }
         public DateTime? EndDate { get; set; }
         public int? NumberOfOccurrences { get; set; }
-        public bool HasEnd { get { return EndDate.HasValue || NumberOfOccurrences.HasValue; } }
 
         public void NeverEnds() { EndDate = null; NumberOfOccurrences = null; }
 

@@ -159,7 +159,6 @@ namespace Microsoft.Exchange.WebServices.Data
         public ItemView(int pageSize, int offset) : this(pageSize, offset, OffsetBasePoint.Beginning) { }
         public ItemView(int pageSize, int offset, OffsetBasePoint offsetBasePoint) : base(pageSize, offset, offsetBasePoint) { }
         public OrderByCollection OrderBy { get { return _orderBy; } }
-        public ItemTraversal Traversal { get; set; }
     }
 
     public sealed class FolderView : PagedView
@@ -207,7 +206,6 @@ namespace Microsoft.Exchange.WebServices.Data
         internal ItemChange(ChangeType changeType, ItemId itemId, Item item) : base(changeType) { ItemId = itemId; Item = item; }
         public ItemId ItemId { get; private set; }
         public Item Item { get; private set; }
-        public bool IsRead { get { return false; } }
     }
 
     public sealed class ChangeCollection<TChange> : IEnumerable<TChange> where TChange : Change

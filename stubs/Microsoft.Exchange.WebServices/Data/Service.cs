@@ -50,7 +50,20 @@ namespace Microsoft.Exchange.WebServices.Data
         public TraceFlags TraceFlags { get; set; }
         public ITraceListener TraceListener { get; set; }
 
-        internal MailboxStore Store { get { return MailboxStore.Current; } }
+        /// <summary>
+        /// The store, for a request whose credentials are a mailbox's address and password; any
+        /// other request is refused as Exchange refuses it.
+        /// </summary>
+        internal MailboxStore Store
+        {
+            get
+            {
+                var credentials = Credentials as WebCredentials;
+                if (credentials == null || !MailboxStore.Current.SignsIn(credentials.UserName, credentials.Password))
+                    throw new ServiceRequestException("The request failed. The remote server returned an error: (401) Unauthorized.");
+                return MailboxStore.Current;
+            }
+        }
     }
 
     public sealed class ImpersonatedUserId
@@ -115,19 +128,18 @@ namespace Microsoft.Exchange.WebServices.Data
         internal void Add(TResponse response) { _responses.Add(response); }
         public int Count { get { return _responses.Count; } }
         public TResponse this[int index] { get { return _responses[index]; } }
-        public ServiceResult OverallResult
-        {
-            get { return _responses.Any(r => r.ErrorCode != ServiceError.NoError) ? ServiceResult.Error : ServiceResult.Success; }
-        }
         public IEnumerator<TResponse> GetEnumerator() { return _responses.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }
 
-    public enum ServiceResult { Success, Warning, Error }
-
     public class ServiceLocalException : Exception
     {
         public ServiceLocalException(string message) : base(message) { }
+    }
+
+    public class ServiceRequestException : Exception
+    {
+        public ServiceRequestException(string message) : base(message) { }
     }
 
     public sealed class ServiceObjectPropertyException : ServiceLocalException
@@ -187,7 +199,7 @@ namespace Microsoft.Exchange.WebServices.Data
 
         /// <summary>
         /// The mailbox a folder id names: its own mailbox, else the impersonated user, else the
-        /// signed-in account.
+        /// signed-in account; an address with no mailbox is refused.
         /// </summary>
         internal string ResolveMailbox(FolderId folderId)
         {
@@ -199,12 +211,11 @@ namespace Microsoft.Exchange.WebServices.Data
             else if (Credentials is WebCredentials)
                 address = ((WebCredentials)Credentials).UserName;
 
-            if (string.IsNullOrWhiteSpace(address) || !address.Contains("@"))
+            if (string.IsNullOrWhiteSpace(address) || !Store.HasMailbox(address))
             {
                 throw new ServiceResponseException(ServiceError.ErrorNonExistentMailbox, "The SMTP address has no mailbox associated with it: " + address);
             }
 
-            Store.EnsureMailbox(address);
             return address;
         }
 

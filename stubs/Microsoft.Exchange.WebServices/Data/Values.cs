@@ -43,7 +43,6 @@ namespace Microsoft.Exchange.WebServices.Data
         public Attendee(string smtpAddress) : base(smtpAddress) { }
         public Attendee(string name, string smtpAddress) : base(name, smtpAddress) { }
         public MeetingResponseType? ResponseType { get; internal set; }
-        public DateTime? LastResponseTime { get; internal set; }
     }
 
     [Serializable]
@@ -181,13 +180,6 @@ namespace Microsoft.Exchange.WebServices.Data
     [Serializable]
     public sealed class AttachmentCollection : ValueCollection<Attachment>
     {
-        public FileAttachment AddFileAttachment(string name, byte[] content)
-        {
-            var attachment = new FileAttachment { Name = name, Content = content };
-            Items.Add(attachment);
-            return attachment;
-        }
-        public bool Remove(Attachment attachment) { return Items.Remove(attachment); }
         public void Clear() { Items.Clear(); }
     }
 }

@@ -37,6 +37,14 @@ namespace BusinessSync.Tests
         {
             Directory.CreateDirectory(Dir);
             Environment.SetEnvironmentVariable("EWS_STORE", Path.Combine(Dir, "ews"));
+            // The mailboxes of the Exchange server: the engine's account (as its config ships) and Ann's.
+            Directory.CreateDirectory(Path.Combine(Dir, "ews"));
+            using (var connection = new SqliteConnection("Data Source=" + Path.Combine(Dir, "ews", "mailboxes.db")))
+            {
+                connection.Open();
+                new SqliteCommand("CREATE TABLE mailboxes (address TEXT PRIMARY KEY, display_name TEXT, password TEXT);" +
+                    "INSERT INTO mailboxes VALUES ('sync@example.com', 'Synchronizer', 'secret'), ('ann@example.com', 'Ann', 'ann-pw')", connection).ExecuteNonQuery();
+            }
             // The agents' own files (EWS sync states) go to the user's data folder: one of this run.
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(Dir, "data"));
 
@@ -124,13 +132,17 @@ namespace BusinessSync.Tests
         /// <summary>
         /// Changes the Business database directly, as the ERP itself does.
         /// </summary>
-        public void ExecuteSql(string sql)
+        public void ExecuteSql(string sql, params object[] values)
         {
             using (var connection = new SqliteConnection("Data Source=" + Path.Combine(Dir, "GalbemexBusiness.db3")))
             {
                 connection.Open();
                 using (var command = new SqliteCommand(sql, connection))
                 {
+                    for (int i = 0; i < values.Length; i++)
+                    {
+                        command.Parameters.Add(new SqliteParameter("@p" + i, values[i]));
+                    }
                     command.ExecuteNonQuery();
                 }
             }
@@ -156,7 +168,7 @@ namespace BusinessSync.Tests
 
         public ExchangeService AnnsMailbox()
         {
-            return new ExchangeService(ExchangeVersion.Exchange2010_SP2) { ImpersonatedUserId = new ImpersonatedUserId(ConnectingIdType.SmtpAddress, Mailbox) };
+            return new ExchangeService(ExchangeVersion.Exchange2010_SP2) { Credentials = new WebCredentials(Mailbox, "ann-pw"), ImpersonatedUserId = new ImpersonatedUserId(ConnectingIdType.SmtpAddress, Mailbox) };
         }
 
         public List<Appointment> Appointments(string subject)

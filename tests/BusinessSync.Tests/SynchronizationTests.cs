@@ -24,7 +24,7 @@ namespace BusinessSync.Tests
         public void AppointmentAddedInTheDalReachesTheMailbox()
         {
             fixture.ExecuteSql("INSERT INTO Appointment (AppointmentAssociateNo, AssociateNo, Description, ExternalProcessing, FromDate, FromTime, ToDate, ToTime) " +
-                "VALUES (1, 2, 'Budget meeting', 2, " + Tomorrow + ", 900, " + Tomorrow + ", 1030)");
+                "VALUES (1, 2, 'Budget meeting', 2, @p0, 900, @p0, 1030)", Tomorrow);
 
             Assert.True(Loopback.WaitFor(() => fixture.Appointments("Budget meeting").Count == 1), "the appointment did not reach the mailbox");
             Appointment appointment = fixture.Appointments("Budget meeting").Single();
@@ -70,7 +70,7 @@ namespace BusinessSync.Tests
         public void AppointmentDeletedInTheDalIsRemovedFromTheMailbox()
         {
             fixture.ExecuteSql("INSERT INTO Appointment (AppointmentAssociateNo, Description, ExternalProcessing, FromDate, FromTime, ToDate, ToTime) " +
-                "VALUES (1, 'Cancelled visit', 2, " + Tomorrow + ", 1300, " + Tomorrow + ", 1400)");
+                "VALUES (1, 'Cancelled visit', 2, @p0, 1300, @p0, 1400)", Tomorrow);
             Assert.True(Loopback.WaitFor(() => fixture.Appointments("Cancelled visit").Count == 1), "the appointment did not reach the mailbox");
 
             fixture.ExecuteSql("DELETE FROM Appointment WHERE Description = 'Cancelled visit'");

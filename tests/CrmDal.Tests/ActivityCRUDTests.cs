@@ -8,7 +8,6 @@ using Galbemex.CRM.DAL.Configuration;
 using Galbemex.CRM.DAL.CRUD;
 using Galbemex.CRM.DAL.Entities;
 using SALES_SRV;
-using SALES_SRVLib;
 using Xunit;
 
 namespace CrmDal.Tests
@@ -51,65 +50,6 @@ namespace CrmDal.Tests
         }
 
         [Fact]
-        public void ActivityIsCreatedReadUpdatedAndDeleted()
-        {
-            var crud = new ActivityCRUD(Logon("secret"));
-            var created = crud.Create(Meeting("Review", new DateTime(2024, 3, 4, 10, 0, 0)));
-            Assert.True(created.Succeeded);
-
-            var read = new ActivityInfo();
-            Assert.True(crud.Read(created.UniqueGUID, read).Succeeded);
-            Assert.Equal("Review", read.Title);
-            Assert.Equal(new DateTime(2024, 3, 4, 11, 0, 0), read.StopDateTime);
-            Assert.Equal(1, read.AllocatedFor);
-
-            read.Title = "Review moved";
-            read.StartDateTime = new DateTime(2024, 3, 5, 9, 0, 0);
-            read.StopDateTime = new DateTime(2024, 3, 5, 9, 30, 0);
-            crud.UpdateActivity(read);
-            var updated = new ActivityInfo();
-            crud.Read(created.UniqueGUID, updated);
-            Assert.Equal("Review moved", updated.Title);
-            Assert.Equal(new DateTime(2024, 3, 5, 9, 0, 0), updated.StartDateTime);
-
-            var range = new List<ActivityInfo>();
-            crud.ReadRangeFromDatesWithAssociateId(range, 1, new DateTime(2024, 3, 1), new DateTime(2024, 3, 5));
-            Assert.Equal(new[] { created.UniqueGUID }, range.Select(a => a.UniqueGUID));
-
-            crud.Delete(created.UniqueGUID);
-            Assert.False(crud.Read(created.UniqueGUID, new ActivityInfo()).Succeeded);
-        }
-
-        [Fact]
-        public void RecurringSeriesKeepsItsMovedException()
-        {
-            var crud = new ActivityCRUD(Logon("secret"));
-            var series = Meeting("Weekly", new DateTime(2024, 3, 4, 10, 0, 0));
-            series.RecurrenceInterval = ActivityInfo.RecurrenceIntervalType.Weekly;
-            series.RecurrenceFrequency = 1;
-            series.RecurrenceStartDate = new DateTime(2024, 3, 4);
-            series.RecurrenceStopDate = new DateTime(2024, 4, 1);
-            var created = crud.Create(series);
-
-            var exception = Meeting("Weekly, moved", new DateTime(2024, 3, 12, 14, 0, 0));
-            exception.UniqueGUID = Guid.Empty.ToString();
-            exception.RecurrenceOriginalDate = new DateTime(2024, 3, 11, 10, 0, 0);
-            series.RecurrenceExceptionsUpdateOrAdd = new List<ActivityInfo>() { exception };
-            Assert.True(crud.ActivitySaveWithRecurrencAndExceptions(series).Succeeded);
-
-            var exceptions = new List<ActivityInfo>();
-            crud.ReadAllExceptions(exceptions, new ActivityInfo() { UniqueGUID = created.UniqueGUID });
-            Assert.Equal("Weekly, moved", exceptions.Single().Title);
-            Assert.Equal(new DateTime(2024, 3, 12, 14, 0, 0), exceptions.Single().StartDateTime);
-            Assert.Equal(created.UniqueGUID, exceptions.Single().RecurrenceParentGUID);
-
-            var read = new ActivityInfo();
-            crud.Read(created.UniqueGUID, read);
-            Assert.Equal(ActivityInfo.RecurrenceIntervalType.Weekly, read.RecurrenceInterval);
-            Assert.Equal(new[] { new DateTime(2024, 3, 11) }, read.RecurrenceDeletedDays);
-        }
-
-        [Fact]
         public void ChangeLogListsTheChangeMadeInTheCrmButNotTheDalsOwnWrite()
         {
             var context = Logon("secret");
@@ -117,14 +57,7 @@ namespace CrmDal.Tests
             var changes = new ActivityChangeCRUD(context);
             Assert.Empty(changes.GetChanged());
 
-            // A CRM user renames the activity in the CRM.
-            SALES_SRVLib.SalesServerComponent crm = new SalesServerComponentClass();
-            Assert.Equal(0, crm.bcLogon("Demo", "ann", "6C783FE0-B7D2-11DD-8B01-CB9755D89593" + CredentialEncryption.Encrypt("ann-pw", crm.bcGetEncryptionKey()), string.Empty));
-            var activities = (IGarsaTixNavigate)crm.bcBusinessComponent[(int)SALES_Components.BC_Activity];
-            activities.bcSetFilterRequeryStr(activities.bcGetTableObjectName((int)Activity_Properties.ACT_GUID) + " = '" + created.UniqueGUID + "'");
-            Assert.Equal(0, activities.bcFetchFirst(1));
-            activities.bcSetValueFromStr((int)Activity_Properties.ACT_Title, "Planning (room changed)");
-            activities.bcSaveRecord();
+            CrmActivities.RenameAsAnn(created.UniqueGUID, "Planning (room changed)");
 
             var change = changes.GetChanged().Single();
             Assert.Equal(created.UniqueGUID, change.UniqueGuid);

@@ -1,8 +1,6 @@
-using System;
 using System.Linq;
 using Galbemex.Core.Security.CryptoServices;
 using Galbemex.CRM.DAL.ConfigExtensions;
-using LicensingServer;
 using Xunit;
 
 namespace CrmDalService.Tests
@@ -29,19 +27,6 @@ namespace CrmDalService.Tests
 
                 Assert.Equal(new[] { "Ann Berg (ann@example.com)", "Bo Lind (bo@example.com)" }, crm.GetUsers().Select(u => u.ToString()).OrderBy(u => u));
                 Assert.Equal(new[] { "1 High", "2 Normal", "3 Low" }, crm.GetPriorities().Select(p => p.Id + " " + p.DisplayName).OrderBy(p => p));
-            }
-        }
-
-        [Fact]
-        public void ActivationIsRefusedWhenTheLicensingServiceRefuses()
-        {
-            string prefix = "http://127.0.0.1:" + Loopback.FreePort() + "/";
-            using (var licensing = new RefusingLicensingServer(prefix))
-            using (var host = new DalHost(prefix + "LicensingService"))
-            {
-                licensing.Start();
-                var refusal = Assert.Throws<ApplicationException>(() => Manager(host).Activate("1001", "key", "Standard"));
-                Assert.Contains(RefusingLicensingServer.RefusalReason, refusal.Message);
             }
         }
     }

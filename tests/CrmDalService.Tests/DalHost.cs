@@ -10,7 +10,6 @@ using System.Xml.Linq;
 using Galbemex.CRM.DAL.Configuration;
 using Galbemex.CRM.DAL.CRUD;
 using Galbemex.CRM.DAL.WCF;
-using SALES_SRVLib;
 
 namespace CrmDalService.Tests
 {
@@ -106,12 +105,7 @@ namespace CrmDalService.Tests
         /// </summary>
         public void RenameInCrm(string activityGuid, string title)
         {
-            SALES_SRVLib.SalesServerComponent crm = Logon().Sales;
-            var activities = (IGarsaTixNavigate)crm.bcBusinessComponent[(int)SALES_Components.BC_Activity];
-            activities.bcSetFilterRequeryStr(activities.bcGetTableObjectName((int)Activity_Properties.ACT_GUID) + " = '" + activityGuid + "'");
-            activities.bcFetchFirst(1);
-            activities.bcSetValueFromStr((int)Activity_Properties.ACT_Title, title);
-            activities.bcSaveRecord();
+            CrmActivities.Rename(Logon().Sales, activityGuid, title);
         }
 
         public void Stop()

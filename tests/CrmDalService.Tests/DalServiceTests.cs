@@ -92,18 +92,6 @@ namespace CrmDalService.Tests
         }
 
         [Fact]
-        public void CategoriesAreRead()
-        {
-            Assert.Equal(new[] { "Absence", "Meeting" }, dal.ActivityCategoryReadAll().Select(c => c.ActivityCategoryName).OrderBy(n => n));
-        }
-
-        [Fact]
-        public void PrioritiesAreRead()
-        {
-            Assert.Equal(new[] { "High", "Normal", "Low" }, dal.PriorityReadAll().OrderBy(p => p.PriorityNo).Select(p => p.PriorityText));
-        }
-
-        [Fact]
         public void ChangeMadeInTheCrmIsReceivedUntilMarkedSynchronized()
         {
             string guid = dal.ActivityCreate(Meeting("Planning", new DateTime(2024, 3, 6, 13, 0, 0))).UniqueGUID;

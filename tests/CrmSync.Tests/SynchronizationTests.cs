@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Threading;
 using Galbemex.Core.Security.CryptoServices;
@@ -62,6 +63,22 @@ namespace CrmSync.Tests
         }
 
         [Fact]
+        public void MeetingPutIntoTheMailboxBecomesACrmActivityWithItsAttendee()
+        {
+            var meeting = new Appointment(sync.AnnsMailbox()) { Subject = "Design review", Start = Day.AddHours(11).ToUniversalTime(), End = Day.AddHours(12).ToUniversalTime() };
+            meeting.RequiredAttendees.Add("guest@example.org");
+            meeting.Save(WellKnownFolderName.Calendar, SendInvitationsMode.SendToAllAndSaveCopy);
+            Assert.True(Loopback.WaitFor(() => sync.Activities("Design review").Count == 1), "the meeting did not reach the CRM");
+
+            int activityNo = sync.Activities("Design review").Single().ActivityNo;
+            using (var connection = SalesDatabase.Open(Path.Combine(sync.Dir, "crm.sqlite")))
+            {
+                Assert.True(Loopback.WaitFor(() => SalesDatabase.Query(connection, "SELECT 1 FROM InvolvedInActivity WHERE INV_ActivityNo = @p0 AND INV_ExternalEmailAddress = @p1", activityNo, "guest@example.org").Count == 1),
+                    "the attendee was not stored");
+            }
+        }
+
+        [Fact]
         public void CrmActivityChangedInTheCrmAppearsInTheMailbox()
         {
             var created = new ActivityCRUD(sync.Crm).Create(new ActivityInfo()
@@ -77,14 +94,7 @@ namespace CrmSync.Tests
             });
             Assert.True(created.Succeeded);
 
-            // Ann renames the activity in the CRM.
-            SALES_SRVLib.SalesServerComponent crm = new SalesServerComponentClass();
-            Assert.Equal(0, crm.bcLogon("Demo", "ann", "6C783FE0-B7D2-11DD-8B01-CB9755D89593" + CredentialEncryption.Encrypt("ann-pw", crm.bcGetEncryptionKey()), string.Empty));
-            var activities = (IGarsaTixNavigate)crm.bcBusinessComponent[(int)SALES_Components.BC_Activity];
-            activities.bcSetFilterRequeryStr(activities.bcGetTableObjectName((int)Activity_Properties.ACT_GUID) + " = '" + created.UniqueGUID + "'");
-            Assert.Equal(0, activities.bcFetchFirst(1));
-            activities.bcSetValueFromStr((int)Activity_Properties.ACT_Title, "Planning (room changed)");
-            activities.bcSaveRecord();
+            CrmActivities.RenameAsAnn(created.UniqueGUID, "Planning (room changed)");
 
             Assert.True(Loopback.WaitFor(() => sync.Appointments("Planning (room changed)").Count == 1), "the CRM change did not reach the mailbox");
             Appointment appointment = sync.Appointments("Planning (room changed)").Single();

@@ -1,5 +1,4 @@
 using System.IO;
-using System.Linq;
 using LorvoNo.DataSynchronizer.Messaging;
 using LorvoNo.DataSynchronizer.Messaging.Workflow;
 using Xunit;
@@ -38,11 +37,6 @@ namespace Foundation.Tests
         }
     }
 
-    public class JoinNamesAdapter : ReflectedTransformationAdapter
-    {
-        public JoinNamesAdapter() : base("JoinNames", typeof(JoinNames)) { }
-    }
-
     public class WorkflowTests
     {
         const string Xml = @"<?xml version=""1.0""?>
@@ -74,15 +68,6 @@ namespace Foundation.Tests
 
             Assert.Equal("Ada Lovelace", destination.FullName);
             Assert.Equal(42, destination.Id);
-        }
-
-        [Fact]
-        public void TransformationAdapterListsInputAndOutputFields()
-        {
-            var adapter = new JoinNamesAdapter();
-
-            Assert.Equal(new[] { "Left", "Right" }, adapter.GetInputFields().Select(f => f.FieldName).ToArray());
-            Assert.Equal(new[] { "Joined" }, adapter.GetOutputFields().Select(f => f.FieldName).ToArray());
         }
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
-using System.Linq;
 using CalbeNia.Process.Common.Information;
 using LorvoNo.Connector;
 using LorvoNo.Connector.Exchange;
@@ -63,17 +62,7 @@ namespace Notifier.Tests
         {
             var agent = (MailboxAgent)engine.Agents[0];
 
-            var backend = new Backend(true);
-            backend.Login(address);
-            MessageStore store = backend.OpenMessageStore(address, true);
-            EntryId calendar = store.GetIPMFolders().First(f => f.ContainerClass == "IPF.Appointment").Id;
-            EntryId created;
-            using (MessageEx appointment = store.CreateMessageEx(calendar))
-            {
-                appointment.SetPropString((uint)MessageProperty.PidTagSubject, "Review");
-                appointment.Save();
-                created = appointment.GetEntryId();
-            }
+            EntryId created = MapiAppointments.Create(address, "Review");
             agent.Synchronize();
 
             ExchangeMessageWorkItem opened;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Concurrent;
-using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.ServiceModel;
@@ -64,17 +63,7 @@ namespace Notifier.Tests
                 service.SetProfile("notifier@example.test");
                 Assert.True(service.RegisterMailStore(5, "anna@example.test", 30, 30, (int)MessageFolderType.Appointment));
 
-                var backend = new Backend(true);
-                backend.Login("anna@example.test");
-                MessageStore store = backend.OpenMessageStore("anna@example.test", true);
-                EntryId calendar = store.GetIPMFolders().First(f => f.ContainerClass == "IPF.Appointment").Id;
-                EntryId created;
-                using (MessageEx appointment = store.CreateMessageEx(calendar))
-                {
-                    appointment.SetPropString((uint)MessageProperty.PidTagSubject, "Review");
-                    appointment.Save();
-                    created = appointment.GetEntryId();
-                }
+                EntryId created = MapiAppointments.Create("anna@example.test", "Review");
                 service.ForceChangeSetRun();
 
                 Tuple<int, MessageFolderType, EntryId, MessageAction> received;

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Concurrent;
-using System.Net;
-using System.Net.Sockets;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using LorvoNo.Connector;
@@ -34,10 +32,7 @@ namespace Notifier.Tests
         public void AStoreChangeSeenByTheProducerReachesTheConsumer()
         {
             var service = new NotificationSessionService();
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            string address = "net.tcp://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/ExNotifier";
-            listener.Stop();
+            string address = "net.tcp://127.0.0.1:" + Loopback.FreePort() + "/ExNotifier";
             IcsChangeSetPathBuilder.DeleteStateFiles(5);
             // Mono's netTcp binding holds a transaction-flow element whose listener and factory
             // leave an ambient TransactionScope on the thread that opens them; a later test's

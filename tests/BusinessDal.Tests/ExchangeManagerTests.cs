@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using Galbemex.Business.Synchronizer.Exchange.ConfigExtensions;
-using Mono.Data.Sqlite;
 using Xunit;
 
 namespace BusinessDal.Tests
@@ -13,13 +12,7 @@ namespace BusinessDal.Tests
         public void GetUsersListsTheOfflineAddressBookUsers()
         {
             string store = Path.Combine(Path.GetTempPath(), "bizdal-oab-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(store);
-            using (SqliteConnection connection = new SqliteConnection("Data Source=" + Path.Combine(store, "mailboxes.db")))
-            {
-                connection.Open();
-                new SqliteCommand("CREATE TABLE mailboxes (address TEXT PRIMARY KEY, display_name TEXT, password TEXT);" +
-                    "INSERT INTO mailboxes VALUES ('kari@example.com', 'Kari Nordmann', 'secret'), ('ola@example.com', 'Ola Hansen', 'ola-pw')", connection).ExecuteNonQuery();
-            }
+            ExchangeMailboxes.Create(store, "kari@example.com", "Kari Nordmann", "secret", "ola@example.com", "Ola Hansen", "ola-pw");
             string prefix = "http://127.0.0.1:" + Loopback.FreePort() + "/oab/";
             using (var server = new OfflineAddressBookServer.OfflineAddressBookServer(prefix, store))
             {

@@ -38,13 +38,7 @@ namespace BusinessSync.Tests
             Directory.CreateDirectory(Dir);
             Environment.SetEnvironmentVariable("EWS_STORE", Path.Combine(Dir, "ews"));
             // The mailboxes of the Exchange server: the engine's account (as its config ships) and Ann's.
-            Directory.CreateDirectory(Path.Combine(Dir, "ews"));
-            using (var connection = new SqliteConnection("Data Source=" + Path.Combine(Dir, "ews", "mailboxes.db")))
-            {
-                connection.Open();
-                new SqliteCommand("CREATE TABLE mailboxes (address TEXT PRIMARY KEY, display_name TEXT, password TEXT);" +
-                    "INSERT INTO mailboxes VALUES ('sync@example.com', 'Synchronizer', 'secret'), ('ann@example.com', 'Ann', 'ann-pw')", connection).ExecuteNonQuery();
-            }
+            ExchangeMailboxes.Create(Path.Combine(Dir, "ews"), "sync@example.com", "Synchronizer", "secret", "ann@example.com", "Ann", "ann-pw");
             // The agents' own files (EWS sync states) go to the user's data folder: one of this run.
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(Dir, "data"));
 

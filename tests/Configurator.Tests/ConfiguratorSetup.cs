@@ -14,7 +14,6 @@ using Galbemex.Crm.Synchronizer.ConfigExtensions;
 using Galbemex.Synchronizer.Configurator.Crm.Presentation;
 using LorvoNo.Connector.Exchange.ConfigExtensions;
 using LorvoNo.Synchronizer.Core.Synchronizer;
-using Mono.Data.Sqlite;
 using SALES_SRV;
 
 namespace Configurator.Tests
@@ -53,16 +52,7 @@ namespace Configurator.Tests
             }
 
             string store = Path.Combine(root, "ExchangeStore");
-            Directory.CreateDirectory(store);
-            using (var connection = new SqliteConnection("Data Source=" + Path.Combine(store, "mailboxes.db")))
-            {
-                connection.Open();
-                using (var command = connection.CreateCommand())
-                {
-                    command.CommandText = "CREATE TABLE mailboxes (address TEXT PRIMARY KEY, display_name TEXT, password TEXT); INSERT INTO mailboxes VALUES ('anna@galbemex.test', 'Anna Berg', 'anna-pw'), ('sync@galbemex.test', 'Synchronizer', 'mailbox')";
-                    command.ExecuteNonQuery();
-                }
-            }
+            ExchangeMailboxes.Create(store, "anna@galbemex.test", "Anna Berg", "anna-pw", "sync@galbemex.test", "Synchronizer", "mailbox");
             OabUrl = "http://127.0.0.1:" + Loopback.FreePort() + "/OAB/";
             oab = new OfflineAddressBookServer.OfflineAddressBookServer(OabUrl, store);
             oab.Start();

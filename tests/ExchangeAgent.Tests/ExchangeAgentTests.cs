@@ -8,7 +8,6 @@ using Galbemex.Crm.Synchronizer.Exchange.Agent.Common;
 using LorvoNo.Connector;
 using LorvoNo.Synchronizer.Core.Business.Synchronizer;
 using Microsoft.Exchange.WebServices.Data;
-using Mono.Data.Sqlite;
 using Xunit;
 
 namespace ExchangeAgent.Tests
@@ -49,15 +48,7 @@ namespace ExchangeAgent.Tests
             user = new MailboxUser { Id = id, AccountAddress = "user" + id + "@contoso.test" };
             MailboxUsers.User = user;
             CalendarAgent.UserId = id;
-            Directory.CreateDirectory(Path.Combine(dir, "store"));
-            using (var connection = new SqliteConnection("Data Source=" + Path.Combine(dir, "store", "mailboxes.db")))
-            using (var command = new SqliteCommand("CREATE TABLE mailboxes (address TEXT PRIMARY KEY, display_name TEXT, password TEXT);" +
-                "INSERT INTO mailboxes VALUES ('admin@contoso.test', 'Admin', 'secret'), (@p0, @p0, 'secret')", connection))
-            {
-                connection.Open();
-                command.Parameters.AddWithValue("@p0", user.AccountAddress);
-                command.ExecuteNonQuery();
-            }
+            ExchangeMailboxes.Create(Path.Combine(dir, "store"), "admin@contoso.test", "Admin", "secret", user.AccountAddress, user.AccountAddress, "secret");
 
             File.WriteAllText(Path.Combine(dir, "to-calendar.xml"), string.Format(Workflow, ExchangeType, CalendarType));
             File.WriteAllText(Path.Combine(dir, "to-exchange.xml"), string.Format(Workflow, CalendarType, ExchangeType));

@@ -263,6 +263,7 @@ namespace LorvoNo.Connector.Queue
         /// <param name="item"></param>
         public void RetryItem(IMessageWorkItem item)
         {
+            Boolean dropped = false;
             lock (queueLock) {
                 // With the default maxRetries of 16 the item is tried once and retried 16 times;
                 // the 17th failure drops it.
@@ -274,12 +275,13 @@ namespace LorvoNo.Connector.Queue
                         "RetryItem",
                         "Dropping work item, maximum number of retries reached: UID = " + item.QueueUid + " Item: " + item.ToString());
                     RemoveItemInternal(item);
+                    dropped = true;
                 } else {
                     RescheduleItem(item);
                     SwitchTo(item, MessageStatus.Retry);
                 }
             }
-            FireChangedDelegate(item, item.Status, false);
+            FireChangedDelegate(item, item.Status, dropped);
         }
 
         public IMessageWorkItem NextItem()

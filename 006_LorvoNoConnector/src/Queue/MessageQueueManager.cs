@@ -75,7 +75,10 @@ namespace LorvoNo.Connector.Queue
         public void RemoveItem(IMessageWorkItem workItem)
         {
             int oldCount = queue.Count;
-            queue.Remove(workItem.KeyedEntry.QueueNode);
+            if (workItem.KeyedEntry.QueueNode.List == queue)
+            {
+                queue.Remove(workItem.KeyedEntry.QueueNode);
+            }
 
             if (queue.Count != oldCount)
             {

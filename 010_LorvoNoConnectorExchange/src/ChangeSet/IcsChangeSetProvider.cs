@@ -142,6 +142,8 @@ namespace LorvoNo.Connector.Exchange.ChangeSet {
               postback.Invoke(new ChangeSetItem(entry, TranslateEventType(type)));
             };
             bool failed = !agent.Synchronize();
+            bool swept = failed;
+            byte[] sweptState = null;
             if (failed) {
               Logging.Logger.Log(Logging.LoggingLevel.WARNING, "IcsChangeSetProvider", "Synchronization failed! falling back to sweeping ICS synchronizer");
               try {
@@ -161,6 +163,12 @@ namespace LorvoNo.Connector.Exchange.ChangeSet {
                     postback.Invoke(new ChangeSetItem(entry, TranslateEventType(type)));
                   };
                   failed = !iAgent.Synchronize();
+                  if (!failed) {
+                    try {
+                      sweptState = iAgent.State;
+                    } catch {
+                    }
+                  }
                 }
               }
               if (failed) {
@@ -172,9 +180,8 @@ namespace LorvoNo.Connector.Exchange.ChangeSet {
             this.state = null;
             if (!failed) {
               try {
-                // State is always taken from the first agent, even when the sweeping pass is the
-                // one that succeeded.
-                this.state = agent.State;
+                // State is taken from the agent whose pass succeeded.
+                this.state = swept ? sweptState : agent.State;
               } catch {
               }
             }

@@ -46,7 +46,7 @@ namespace LorvoNo.Connector.Exchange.Common {
       TimeZoneDate result = new TimeZoneDate();
 
       result.Month = date.Month;
-      result.Day = date.Day;
+      result.Day = date.IsFixedDateRule ? date.Day : date.Week;
       result.DayOfWeek = (int)date.DayOfWeek;
       result.Hour = date.TimeOfDay.Hour;
       result.Minute = date.TimeOfDay.Minute;

@@ -67,8 +67,8 @@ namespace LorvoNo.Connector.Exchange.Common {
     }
 
     /// <summary>
-    /// Returns 0 when the zone has no daylight data or invalid dates, so the value is left
-    /// unshifted.
+    /// Returns 0 when the zone has invalid dates, so the value is left unshifted. Without
+    /// daylight data only the base bias applies.
     /// </summary>
     long GetTimeZoneBias(DateTime value, bool isLocal) {
       TimeZoneId tzid = ComputeTimeZoneId(value, isLocal);
@@ -79,6 +79,9 @@ namespace LorvoNo.Connector.Exchange.Common {
 
         case TimeZoneId.Standard:
           return bias + standardBias;
+
+        case TimeZoneId.None:
+          return bias;
       }
 
       return 0;

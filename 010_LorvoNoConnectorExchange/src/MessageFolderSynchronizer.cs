@@ -324,7 +324,15 @@ namespace LorvoNo.Connector.Exchange
             {
                 //mark that the change set provider is not running anylonger so that the next method
                 //invokation accepts a new provider run
-                changeSetProcessingEnabled.Reset();
+                lock (changeSetProviderLock)
+                {
+                    changeSetProcessingEnabled.Reset();
+                    // A request counted after the loop check would otherwise wait for another notification
+                    if (changeSetProcessingRequests > 0)
+                    {
+                        StartChangeSetProviderRun();
+                    }
+                }
             }
         }
 

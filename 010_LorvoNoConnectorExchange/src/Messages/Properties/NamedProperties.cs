@@ -37,10 +37,10 @@ namespace LorvoNo.Connector.Exchange.Messages.Properties {
     public static readonly NamedProperty PidLidAppointmentRecur = new NamedProperty("PidLidAppointmentRecur", PropertyGroups.PSETID_Appointment, 33302, PropertyTypes.PtypBinary);
     public static readonly NamedProperty PidLidAppointmentReplyName = new NamedProperty("PidLidAppointmentReplyName", PropertyGroups.PSETID_Appointment, 33328, PropertyTypes.PtypString);
     /// <summary>
-    /// This entry uses the overload without a property set, so it carries only the id 33312
-    /// (0x8220) and a type. Unlike its neighbours, it is not tied to PSETID_Appointment here.
+    /// This entry uses the overload with a property set, so it carries the id 33312
+    /// (0x8220) and a type. Like its neighbours, it is tied to PSETID_Appointment here.
     /// </summary>
-    public static readonly NamedProperty PidLidAppointmentReplyTime = new NamedProperty("PidLidAppointmentReplyTime", 33312, PropertyTypes.PtypTime);
+    public static readonly NamedProperty PidLidAppointmentReplyTime = new NamedProperty("PidLidAppointmentReplyTime", PropertyGroups.PSETID_Appointment, 33312, PropertyTypes.PtypTime);
     public static readonly NamedProperty PidLidAppointmentSequence = new NamedProperty("PidLidAppointmentSequence", PropertyGroups.PSETID_Appointment, 33281, PropertyTypes.PtypInteger32);
     public static readonly NamedProperty PidLidAppointmentSequenceTime = new NamedProperty("PidLidAppointmentSequenceTime", PropertyGroups.PSETID_Appointment, 33282, PropertyTypes.PtypTime);
     public static readonly NamedProperty PidLidAppointmentStartDate = new NamedProperty("PidLidAppointmentStartDate", PropertyGroups.PSETID_Appointment, 33298, PropertyTypes.PtypTime);
@@ -116,10 +116,10 @@ namespace LorvoNo.Connector.Exchange.Messages.Properties {
     public static readonly NamedProperty PidLidDistributionListName = new NamedProperty("PidLidDistributionListName", PropertyGroups.PSETID_Address, 32851, PropertyTypes.PtypString);
     public static readonly NamedProperty PidLidDistributionListOneOffMembers = new NamedProperty("PidLidDistributionListOneOffMembers", PropertyGroups.PSETID_Address, 32852, PropertyTypes.PtypMultipleBinary);
     /// <summary>
-    /// This entry has no property set and only the id 32868 (0x8064). It sits among PSETID_Address
-    /// entries but is not bound to that set here.
+    /// This entry has the id 32868 (0x8064). It sits among PSETID_Address
+    /// entries and is bound to that set here.
     /// </summary>
-    public static readonly NamedProperty PidLidDistributionListStream = new NamedProperty("PidLidDistributionListStream", 32868, PropertyTypes.PtypInteger32);
+    public static readonly NamedProperty PidLidDistributionListStream = new NamedProperty("PidLidDistributionListStream", PropertyGroups.PSETID_Address, 32868, PropertyTypes.PtypBinary);
     public static readonly NamedProperty PidLidEmail1AddressType = new NamedProperty("PidLidEmail1AddressType", PropertyGroups.PSETID_Address, 32898, PropertyTypes.PtypString);
     public static readonly NamedProperty PidLidEmail1DisplayName = new NamedProperty("PidLidEmail1DisplayName", PropertyGroups.PSETID_Address, 32896, PropertyTypes.PtypString);
     public static readonly NamedProperty PidLidEmail1EmailAddress = new NamedProperty("PidLidEmail1EmailAddress", PropertyGroups.PSETID_Address, 32899, PropertyTypes.PtypString);
@@ -274,11 +274,11 @@ namespace LorvoNo.Connector.Exchange.Messages.Properties {
     public static readonly NamedProperty PidLidSharingIndexEntryId = new NamedProperty("PidLidSharingIndexEntryId", PropertyGroups.PSETID_Sharing, 35374, PropertyTypes.PtypBinary);
     public static readonly NamedProperty PidLidSharingInitiatorEntryId = new NamedProperty("PidLidSharingInitiatorEntryId", PropertyGroups.PSETID_Sharing, 35337, PropertyTypes.PtypBinary);
     /// <summary>
-    /// Like the next line, this entry has no property set, only an id and a type. Its neighbours
+    /// Like the next line, this entry passes PSETID_Sharing, an id and a type. Its neighbours
     /// all pass PSETID_Sharing.
     /// </summary>
-    public static readonly NamedProperty PidLidSharingInitiatorName = new NamedProperty("PidLidSharingInitiatorName", 35335, PropertyTypes.PtypString);
-    public static readonly NamedProperty PidLidSharingInitiatorSmtp = new NamedProperty("PidLidSharingInitiatorSmtp", 35336, PropertyTypes.PtypString);
+    public static readonly NamedProperty PidLidSharingInitiatorName = new NamedProperty("PidLidSharingInitiatorName", PropertyGroups.PSETID_Sharing, 35335, PropertyTypes.PtypString);
+    public static readonly NamedProperty PidLidSharingInitiatorSmtp = new NamedProperty("PidLidSharingInitiatorSmtp", PropertyGroups.PSETID_Sharing, 35336, PropertyTypes.PtypString);
     public static readonly NamedProperty PidLidSharingInstanceGuid = new NamedProperty("PidLidSharingInstanceGuid", PropertyGroups.PSETID_Sharing, 35356, PropertyTypes.PtypBinary);
     public static readonly NamedProperty PidLidSharingLastAutoSyncTime = new NamedProperty("PidLidSharingLastAutoSyncTime", PropertyGroups.PSETID_Sharing, 35413, PropertyTypes.PtypTime);
     public static readonly NamedProperty PidLidSharingLastSyncTime = new NamedProperty("PidLidSharingLastSyncTime", PropertyGroups.PSETID_Sharing, 35359, PropertyTypes.PtypTime);
@@ -983,7 +983,7 @@ namespace LorvoNo.Connector.Exchange.Messages.Properties {
     public static readonly NamedProperty PidTagMessageToMe = new NamedProperty("PidTagMessageToMe", 87, PropertyTypes.PtypBoolean);
     public static readonly NamedProperty PidTagMid = new NamedProperty("PidTagMid", 26442, PropertyTypes.PtypInteger64);
     public static readonly NamedProperty PidTagMiddleName = new NamedProperty("PidTagMiddleName", 14916, PropertyTypes.PtypString);
-    public static readonly NamedProperty PidTagMimeSkeleton = new NamedProperty("PidTagMimeSkeleton", 1136, PropertyTypes.PtypBinary);
+    public static readonly NamedProperty PidTagMimeSkeleton = new NamedProperty("PidTagMimeSkeleton", 25840, PropertyTypes.PtypBinary);
     public static readonly NamedProperty PidTagMobileTelephoneNumber = new NamedProperty("PidTagMobileTelephoneNumber", 14876, PropertyTypes.PtypString);
     public static readonly NamedProperty PidTagNativeBody = new NamedProperty("PidTagNativeBody", 4118, PropertyTypes.PtypInteger32);
     public static readonly NamedProperty PidTagNewAttach = new NamedProperty("PidTagNewAttach", 16384, PropertyTypes.PtypInteger32);

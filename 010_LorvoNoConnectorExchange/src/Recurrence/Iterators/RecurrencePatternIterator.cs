@@ -221,17 +221,15 @@ namespace LorvoNo.Connector.Exchange.Recurrence.Iterators
                         // The attachment index is kept so DeleteException can remove that
                         // attachment later.
                         foundExceptionBase.Index = attachment.Index;
-                        DateTime exceptionStart = ToLocalTime(foundExceptionBase.StartDateUtc);
-                        // The pattern exception is matched by the day of its new start, not by its
-                        // original date, so two exceptions moved to the same day match the first
-                        // one found.
-                        int exceptionStartDateTime = RecurrencePatternTools.ConvertDateToMinutesLocal(exceptionStart);
+                        // The pattern exception is matched by the day of its original date, so
+                        // two exceptions moved to the same day each find their own entry.
+                        int exceptionStartDateTime = RecurrencePatternTools.ConvertDateToMinutesLocal(exceptionBaseDate);
                         exceptionStartDateTime = RecurrencePatternTools.WipeTimeFromMinutes(exceptionStartDateTime);
                         
                         foundExceptionBase.Exception =
                             pattern.Exceptions.Find(delegate(RecurrencePatternException patternExceptionInstance)
                         {
-                            return RecurrencePatternTools.WipeTimeFromMinutes(patternExceptionInstance.StartDateTime) == exceptionStartDateTime;
+                            return RecurrencePatternTools.WipeTimeFromMinutes(patternExceptionInstance.OriginalStartDate) == exceptionStartDateTime;
                         });
                     }
                 }
@@ -300,7 +298,6 @@ namespace LorvoNo.Connector.Exchange.Recurrence.Iterators
             {
                 pattern.ModifiedInstanceDates.Remove(exception.Exception.StartDateTime);
                 exception.Exception.StartDateTime = RecurrencePatternTools.ConvertDateToMinutesLocal(start);
-                exception.Exception.OriginalStartDate = exception.Exception.StartDateTime;
                 exception.Exception.EndDateTime = RecurrencePatternTools.ConvertDateToMinutesLocal(end);
             }
 

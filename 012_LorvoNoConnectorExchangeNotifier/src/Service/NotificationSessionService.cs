@@ -177,23 +177,28 @@ namespace LorvoNo.Connector.Exchange.Notifier.Service
         {
             lock (serviceLock)
             {
-                try
+                bool result = true;
+                // A failing consumer does not stop delivery to those after it; an unreachable one is
+                // dropped from the list, and the method returns false.
+                foreach (NotificationConsumerState consumerState in consumers.ToList())
                 {
-                    // The first failing consumer stops delivery to those after it, and the method
-                    // returns false.
-                    foreach (NotificationConsumerState consumerState in consumers)
+                    try
                     {
                         consumerState.Callback.Notify(records.ToArray());
                     }
-                }
-                catch (Exception e)
-                {
-                    Logger.LogMethod(LoggingLevel.Exceptions, "Unable to send queued notifications: " + e.Message);
-                    Logger.LogMethod(LoggingLevel.Debug, "Stacktrace: " + e);
-                    return false;
+                    catch (Exception e)
+                    {
+                        Logger.LogMethod(LoggingLevel.Exceptions, "Unable to send queued notifications: " + e.Message);
+                        Logger.LogMethod(LoggingLevel.Debug, "Stacktrace: " + e);
+                        if (!(e is FaultException))
+                        {
+                            consumers.Remove(consumerState);
+                        }
+                        result = false;
+                    }
                 }
 
-                return true;
+                return result;
             }
         }
 
@@ -205,12 +210,15 @@ namespace LorvoNo.Connector.Exchange.Notifier.Service
         {
             while (true)
             {
-                if (producers.Count >= 1)
+                lock (serviceLock)
                 {
-                    int availableConns = producers.Sum(p => p.AvailableConnections);
-                    if (availableConns >= 1)
+                    if (producers.Count >= 1)
                     {
-                        break;
+                        int availableConns = producers.Sum(p => p.AvailableConnections);
+                        if (availableConns >= 1)
+                        {
+                            break;
+                        }
                     }
                 }
 
@@ -219,8 +227,11 @@ namespace LorvoNo.Connector.Exchange.Notifier.Service
             }
 
             // The sum being positive assures a producer with a free slot exists.
-            NotificationProducerState producerState = producers.First(p => p.AvailableConnections > 0);
-            return producerState;
+            lock (serviceLock)
+            {
+                NotificationProducerState producerState = producers.First(p => p.AvailableConnections > 0);
+                return producerState;
+            }
         }
 
         protected void SpawnNewProducer()
@@ -241,7 +252,22 @@ namespace LorvoNo.Connector.Exchange.Notifier.Service
 
         protected bool SendCommand(NotificationProducerState producerState, NotificationProducerCommand command)
         {
-            return producerState.Callback.NotifyProducer(command);
+            try
+            {
+                return producerState.Callback.NotifyProducer(command);
+            }
+            catch (FaultException)
+            {
+                throw;
+            }
+            catch (CommunicationException)
+            {
+                lock (serviceLock)
+                {
+                    producers.Remove(producerState);
+                }
+                throw;
+            }
         }
     }
 }

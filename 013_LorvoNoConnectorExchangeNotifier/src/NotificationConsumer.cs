@@ -74,7 +74,15 @@ namespace LorvoNo.Connector.Exchange.Notifier.Client
                     {
                         foreach (NotificationRecord record in currentNotificationRecords)
                         {
-                            this.DispatchNotificationRecord(record);
+                            try
+                            {
+                                this.DispatchNotificationRecord(record);
+                            }
+                            catch (Exception ex)
+                            {
+                                Logging.Logger.LogMethod(Logging.LoggingLevel.Critical, "Unable to dispatch notification record: " + ex.Message);
+                                Logging.Logger.LogMethod(Logging.LoggingLevel.Normal, "Stacktrace: " + ex);
+                            }
                         }
                     }
                 }

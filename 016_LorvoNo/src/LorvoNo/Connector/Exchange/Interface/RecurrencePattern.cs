@@ -162,9 +162,16 @@ namespace LorvoNo.Connector.Exchange.Interface
 		{
 			get
 			{
-				// The offset is divided by 1440 minutes per day and then by 31 days. For example,
-				// 44640 gives 1.
-				return (int)(this.offset / 1440U / 31U);
+				// The offset is divided by 1440 minutes per day and then compared with the first day
+				// of each month. For example, 44640 gives 1 and 84960 gives 2.
+				uint days = this.offset / 1440U;
+				uint[] monthStarts = new uint[] { 31U, 59U, 90U, 120U, 151U, 181U, 212U, 243U, 273U, 304U, 334U };
+				int month = 0;
+				while (month < monthStarts.Length && days >= monthStarts[month])
+				{
+					month++;
+				}
+				return month;
 			}
 		}
 

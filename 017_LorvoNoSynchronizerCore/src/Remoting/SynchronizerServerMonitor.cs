@@ -15,7 +15,7 @@ namespace LorvoNo.Synchronizer.Core.Remoting
         /// <param name="message">The message.</param>
         public void Callback(string message)
         {
-            System.Windows.Forms.MessageBox.Show("Callback from server: " + message);
+            System.Threading.ThreadPool.QueueUserWorkItem(state => System.Windows.Forms.MessageBox.Show("Callback from server: " + message));
         }
 
         /// <summary>

@@ -1164,8 +1164,8 @@ namespace Galbemex.Business.Synchronizer.Exchange.Agent
             }
 
             // The end is exclusive, so adding one day makes the window cover the whole of the
-            // current local day.
-            localEndDate = localEndDate.AddDays(+1);
+            // start day.
+            localEndDate = localStartDate.AddDays(+1);
 
             // Both ends are moved forward by the future day range. Housekeeping therefore scans
             // the days that have just entered the far end of the sync window, not days near today.

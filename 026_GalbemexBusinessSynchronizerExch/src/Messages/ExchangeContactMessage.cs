@@ -221,11 +221,11 @@ namespace Galbemex.Business.Synchronizer.Exchange.Agent.Messages
         {
             get
             {
-                return Contact.PhoneNumbers[PhoneNumberKey.OtherTelephone];
+                return Contact.PhoneNumbers[PhoneNumberKey.Pager];
             }
             set
             {
-                Contact.PhoneNumbers[PhoneNumberKey.OtherTelephone] = GetSafeValue(value);
+                Contact.PhoneNumbers[PhoneNumberKey.Pager] = GetSafeValue(value);
             }
         }
 

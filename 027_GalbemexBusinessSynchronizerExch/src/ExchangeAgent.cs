@@ -29,6 +29,10 @@ namespace Galbemex.Business.Synchronizer.Exchange.Agent.MailLogger
         public override void Start()
         {
             base.Start();
+
+            logWorker = new Thread(MailLogWorker);
+            logWorker.IsBackground = true;
+            logWorker.Start();
         }
 
         protected void MailLogWorker()

@@ -1306,6 +1306,7 @@ namespace Galbemex.Business.Synchronizer.VBus.Agent
           foreach (var assoc in associates)
           {
             var contactPerson = DalRequest(x => x.ContactPersonRead(assoc));
+            if (contactPerson == null) continue;
             string hashCode;
             if (!vbusMessageHashContactMap.TryGetValue(contactPerson.AssociateNo, out hashCode))
             {

@@ -15,8 +15,8 @@ namespace Galbemex.CRM.DAL.Utils
     {
         #region Methods
         /// <summary>
-        /// Returns null when there is no sales server. It can also return a component that was
-        /// already released when creation fails, so check for failure before using the result.
+        /// Returns null when there is no sales server, and also when creation fails, so check
+        /// the result before using it.
         /// </summary>
         public static IGarsaTixNavigate CreateVAFComponent(GalbemexCRMContext context, int compID)
         {
@@ -55,6 +55,7 @@ namespace Galbemex.CRM.DAL.Utils
                     {
                         // Releases the partly set up component before the server restarts.
                         Marshal.ReleaseComObject(ibcn);
+                        ibcn = null;
                     }
 
                     // Attempt to restart the COM Server

@@ -71,19 +71,13 @@ namespace Galbemex.Crm.Synchronizer.Configuration.Mapping
 
         public void Save(string path)
         {
-            try
+            var serializer = new XmlSerializer(typeof(UserXmlMapping));
+            // FileMode.Create truncates an existing file, so a failed write can leave it
+            // partly written; errors are passed on to the caller.
+            using (FileStream fs = new FileStream(path, FileMode.Create))
             {
-                var serializer = new XmlSerializer(typeof(UserXmlMapping));
-                // FileMode.Create truncates an existing file, so a failed write can leave it
-                // partly written; errors are swallowed.
-                using (FileStream fs = new FileStream(path, FileMode.Create))
-                {
-                    serializer.Serialize(fs, this);
-                    fs.Flush();
-                }
-            }
-            catch
-            { 
+                serializer.Serialize(fs, this);
+                fs.Flush();
             }
         }
     }

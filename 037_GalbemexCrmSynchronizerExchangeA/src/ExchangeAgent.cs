@@ -1471,6 +1471,7 @@ namespace Galbemex.Crm.Synchronizer.Exchange.Agent
             if ( localStartDate.Year != localEndDate.Year || localStartDate.Month != localEndDate.Month || localStartDate.Day != localEndDate.Day )
             {
                 localStartDate = localEndDate.AddDays(1);
+                localEndDate = localStartDate;
             }
 
             localEndDate = localEndDate.AddDays(1);

@@ -75,8 +75,8 @@ namespace Galbemex.Crm.Synchronizer.Exchange.Agent.Services
             try
 
             {
-                // A response whose id has no recorded request is reported as an
-                // ApplicationException.
+                // A response whose id has no recorded request is written to the
+                // debug output.
                 var request = _sessions[parsedMessage.Item1];
 
                 request.Duration.Stop();
@@ -86,7 +86,7 @@ namespace Galbemex.Crm.Synchronizer.Exchange.Agent.Services
             }
             catch (KeyNotFoundException)
             {
-                throw new ApplicationException(
+                Debug.WriteLine(
                     string.Format(
                         "Spurious EWS reponse message received during tracing, message id: {0}",
                         parsedMessage.Item1));

@@ -21,7 +21,7 @@ namespace Galbemex.Crm.Synchronizer.Exchange.Agent
             { "IPM.Document", WellKnownFolderName.Inbox },
             { "IPM.OLE.Class", WellKnownFolderName.Inbox },
             { "IPM", WellKnownFolderName.Inbox },
-            { "IPM.Note", WellKnownFolderName.Notes },
+            { "IPM.Note", WellKnownFolderName.Inbox },
             { "IPM.Note.IMC.Notification", WellKnownFolderName.Notes },
             { "IPM.Note.Rules.Oof.Template.Microsoft", WellKnownFolderName.Notes },
             { "IPM.Post", WellKnownFolderName.Notes },

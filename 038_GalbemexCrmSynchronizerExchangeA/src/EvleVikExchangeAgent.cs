@@ -122,7 +122,7 @@ namespace Galbemex.Crm.Synchronizer.Exchange.Agent
             base.PostProcessMessage(context);
             if (context.Action != MessageAction.Delete && context.Destination.Message is ExchangeAppointmentMessage)
             {
-                var message = (ExchangeAppointmentMessage)context.Destination;
+                var message = (ExchangeAppointmentMessage)context.Destination.Message;
                 if ((message.AppointmentStateFlags & LorvoNo.Connector.Exchange.Messages.Properties.AppointmentStateFlags.Meeting) != 0 &&
                     message.ResponseStatus != ResponseStatusFlags.Organized )
                 {

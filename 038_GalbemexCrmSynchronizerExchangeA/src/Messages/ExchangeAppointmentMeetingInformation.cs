@@ -156,7 +156,11 @@ namespace Galbemex.Crm.Synchronizer.Exchange.Agent.Messages
             String addressType = message.SentRepresentingAddressType;
 
             if (!String.IsNullOrEmpty(addressType))
-                return ResolveAddress(addressType, message.SentRepresentingEmailAddress, message.SentRepresentingEntryId);
+            {
+                String represented = ResolveAddress(addressType, message.SentRepresentingEmailAddress, message.SentRepresentingEntryId);
+                if (!String.IsNullOrEmpty(represented) && represented != "unknown.organizer@external.invalid")
+                    return represented;
+            }
 
 
             if (!String.IsNullOrEmpty(message.SenderSmtpAddress))

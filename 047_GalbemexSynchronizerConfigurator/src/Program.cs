@@ -59,7 +59,9 @@ namespace Galbemex.Synchronizer.Configurator.Crm
                     builder.RegisterAssemblyTypes(sync).AsImplementedInterfaces().InstancePerLifetimeScope();
                 } catch (Exception x) {
                     Trace.WriteLine(x.ToString());
+                    SplashScreenManager.CloseForm(false);
                     XtraMessageBox.Show("Unable to load DAL configuration extensions (Galbemex.CRM.DAL.ConfigExtensions.dll): " + x.Message);
+                    SplashScreenManager.ShowForm(typeof(ConfiguratorSplashScreen), true, true);
                 }
                 // Any failure before this point, other than the DAL load, ends the program since
                 // nothing can be resolved.

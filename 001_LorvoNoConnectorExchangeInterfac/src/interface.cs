@@ -396,9 +396,18 @@ namespace LorvoNo.Connector.Exchange.Interface {
 		public int DayOfWeekMask { get { return (int) index0Mask; } }
 		public int Occurrences { get { return (int) occurrences; } }
 		/// <summary>
-		/// An offset of 89280 gives 89280 / 1440 = 62, then 62 / 31 = 2.
+		/// An offset of 89280 gives 89280 / 1440 = 62 days, on or after the 59 days before March, so 2.
 		/// </summary>
-		public int MonthOfYear { get { return (int) (offset / 1440 / 31); } }
+		public int MonthOfYear {
+			get {
+				uint days = offset / 1440;
+				uint[] monthStarts = new uint[] { 31, 59, 90, 120, 151, 181, 212, 243, 273, 304, 334 };
+				int month = 0;
+				while (month < monthStarts.Length && days >= monthStarts[month])
+					month++;
+				return month;
+			}
+		}
 		public bool Regenerate { get { return (byte)(regenerating != 0 ? 1 : 0) != 0; } }
 		public int FirstDayOfWeek { get { return (int) firstDayOfWeek; } }
 		public RecurrenceException[] Exceptions { get { return exceptions; } set { exceptions = value; } }

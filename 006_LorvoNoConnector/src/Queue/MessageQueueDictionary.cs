@@ -25,7 +25,8 @@ namespace LorvoNo.Connector.Queue
             MessageQueueKeyedEntryList bucket = GetBucket(entry.Key);
             if (bucket == null)
                 return;
-            bucket.Remove(entry.SearchNode);
+            if (entry.SearchNode.List == bucket)
+                bucket.Remove(entry.SearchNode);
 
             // Important to remove from the dictionary if we don't do that the dictionary
             // grows and has to iterate over empty nodes.

@@ -92,5 +92,38 @@ namespace Journalling.Tests
             Assert.Equal(1, queue.QueueCountForAgentAndQueue(agent, MessageStatus.Retry));
             Assert.Equal(0, queue.QueueCountForAgentAndQueue(agent, MessageStatus.Processing));
         }
+
+        [Fact]
+        public void ItemDroppedAfterItsLastRetryIsReportedDeleted()
+        {
+            TestAgent agent = new TestAgent { Result = MessageProcessingResult.Retry };
+            MessageQueue queue = new MessageQueue { RetryTimes = new[] { TimeSpan.Zero } };
+            bool deleted = false;
+            queue.Changed += (item, status, isDeleted) => deleted = isDeleted;
+            queue.Enqueue(new TestWorkItem(agent, "failing", 1, MessageAction.Added));
+
+            // No wait between retries, so each failure is taken again at once; the 17th drops it.
+            TestRouter router = new TestRouter(queue);
+            for (int attempt = 0; attempt <= queue.MaxRetries; attempt++)
+                router.Process(queue.NextItem());
+
+            Assert.Equal(0, queue.QueueCountForAgent(agent));
+            Assert.True(deleted);
+        }
+
+        [Fact]
+        public void ItemDoneWhileADeleteCollectsItIsRemovedWithoutError()
+        {
+            TestAgent agent = new TestAgent();
+            MessageQueue queue = new MessageQueue();
+            TestWorkItem item = new TestWorkItem(agent, "changed", 1, MessageAction.Modified);
+            queue.Enqueue(item);
+            IMessageWorkItem[] waiting = queue.FindItems(item.Key); // a delete of the same message arrives
+
+            new TestRouter(queue).Process(queue.NextItem()); // a worker finishes the change meanwhile
+
+            Assert.True(queue.RemoveItemWaiting(waiting[0]));
+            Assert.Equal(0, queue.Count);
+        }
     }
 }

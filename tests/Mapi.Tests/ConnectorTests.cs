@@ -5,6 +5,7 @@ using System.Linq;
 using LorvoNo.Connector;
 using LorvoNo.Connector.Exchange;
 using LorvoNo.Connector.Exchange.ChangeSet;
+using LorvoNo.Connector.Exchange.Common;
 using LorvoNo.Connector.Exchange.Interface;
 using LorvoNo.Connector.Exchange.Recurrence;
 using LorvoNo.Connector.Exchange.Recurrence.Iterators;
@@ -160,6 +161,103 @@ namespace Mapi.Tests
                     .GetInstances(monday.AddDays(-1).ToUniversalTime(), monday.AddDays(60).ToUniversalTime()).ToList();
                 Assert.Equal(new[] { monday, monday.AddDays(7), monday.AddDays(14), monday.AddDays(21) }.Select(x => x.AddHours(9)), instances.Select(x => x.StartDate));
                 Assert.Equal(new[] { false, true, false, false }, instances.Select(x => x.IsException));
+            }
+        }
+
+        [Fact]
+        public void TwoOccurrencesMovedToTheSameDayEachKeepTheirOwnPatternException()
+        {
+            MessageStoreContext context = OpenContext(0x4D04, "moved@mapi.test", false);
+            EntryId calendar = context.GetFolderId(MessageFolderType.Appointment);
+            DateTime monday = DateTime.Today.AddDays(7 - ((int)DateTime.Today.DayOfWeek + 6) % 7);
+            int mondayMinutes = RecurrencePatternTools.ConvertDateToMinutesLocal(monday);
+            RecurrencePattern pattern = new RecurrencePattern
+            {
+                Frequency = RecurrencePatternFrequency.Weekly,
+                PatternType = RecurrencePatternType.Week,
+                Period = 1,
+                DateMask = 1 << (int)DayOfWeek.Monday | 1 << (int)DayOfWeek.Friday,
+                EndType = RecurrencePatternEndType.EndAfterNOccurrences,
+                Occurrences = 4,
+                FirstDayOfWeek = RecurrencePatternFirstDayOfWeek.Monday,
+                StartDate = mondayMinutes,
+                EndDate = mondayMinutes + 11 * 1440,
+                StartTime = 9 * 60,
+                EndTime = 10 * 60
+            };
+            DateTime wednesday = monday.AddDays(2);
+
+            using (MessageStoreLease lease = context.GetMessageStoreLease())
+            {
+                EntryId id = SaveAppointment(lease, calendar, "Monday and Friday", monday.AddHours(9), x =>
+                {
+                    x.Recurring = true;
+                    x.AppointmentRecur = new RecurrencePatternWriter(pattern).Serialize();
+                });
+
+                // This week's Monday and Friday meetings are both moved to Wednesday, as the agent writes
+                // exceptions: one in the pattern and one embedded appointment each.
+                AppointmentMessage series = new AppointmentMessage(lease.OpenMessageEx(id));
+                RecurrencePatternIterator writer = RecurrencePatternIteratorFactory.CreateIterator(context, series, pattern, null);
+                foreach (Tuple<DateTime, DateTime> move in new[] { Tuple.Create(monday, wednesday.AddHours(9)), Tuple.Create(monday.AddDays(4), wednesday.AddHours(14)) })
+                {
+                    writer.AddException(move.Item1.AddHours(9), move.Item2, move.Item2.AddHours(1));
+                    AppointmentMessage instance = new AppointmentMessage(series.Message.CreateAttachment());
+                    instance.Create();
+                    instance.RecurringBaseDate = move.Item1.AddHours(9).ToUniversalTime();
+                    instance.Start = move.Item2;
+                    instance.End = move.Item2.AddHours(1);
+                }
+                series.AppointmentRecur = new RecurrencePatternWriter(pattern).Serialize();
+                Assert.True(series.Save());
+
+                AppointmentMessage stored = new AppointmentMessage(lease.OpenMessageEx(id));
+                RecurrencePatternIterator iterator = RecurrencePatternIteratorFactory.CreateIterator(context, stored, new RecurrencePatternReader(stored.AppointmentRecur).ParsePattern(), null);
+                RecurrencePatternInstanceException[] moved = iterator.GetInstances(monday.AddDays(-1).ToUniversalTime(), monday.AddDays(30).ToUniversalTime())
+                    .Take(2).Select(x => (RecurrencePatternInstanceException)x.Exception).ToArray();
+                Assert.Equal(new[] { wednesday.AddHours(9), wednesday.AddHours(14) }.Select(RecurrencePatternTools.ConvertDateToMinutesLocal), moved.Select(x => x.Exception.StartDateTime));
+
+                // Moving Friday's meeting on to Thursday keeps the occurrence it replaces.
+                iterator.UpdateException(moved[1], wednesday.AddDays(1).AddHours(14), wednesday.AddDays(1).AddHours(15));
+                Assert.Equal(mondayMinutes + 4 * 1440 + 9 * 60, moved[1].Exception.OriginalStartDate);
+            }
+        }
+
+        [Fact]
+        public void ASeriesInAZoneWithoutDaylightTimeIsOffsetByTheZoneBias()
+        {
+            MessageStoreContext context = OpenContext(0x4D05, "fixedzone@mapi.test", false);
+            EntryId calendar = context.GetFolderId(MessageFolderType.Appointment);
+            DateTime monday = DateTime.Today.AddDays(7 - ((int)DateTime.Today.DayOfWeek + 6) % 7);
+            int mondayMinutes = RecurrencePatternTools.ConvertDateToMinutesLocal(monday);
+            RecurrencePattern pattern = new RecurrencePattern
+            {
+                Frequency = RecurrencePatternFrequency.Daily,
+                PatternType = RecurrencePatternType.Minute,
+                Period = 1440,
+                EndType = RecurrencePatternEndType.EndAfterNOccurrences,
+                Occurrences = 2,
+                FirstDayOfWeek = RecurrencePatternFirstDayOfWeek.Monday,
+                StartDate = mondayMinutes,
+                EndDate = mondayMinutes + 1440,
+                StartTime = 9 * 60,
+                EndTime = 10 * 60
+            };
+
+            using (MessageStoreLease lease = context.GetMessageStoreLease())
+            {
+                // UTC+4 all year round, as the Gulf zones are: a bias and no daylight dates.
+                EntryId id = SaveAppointment(lease, calendar, "daily at 9:00 in Dubai", monday.AddHours(5), x =>
+                {
+                    x.Recurring = true;
+                    x.AppointmentRecur = new RecurrencePatternWriter(pattern).Serialize();
+                    x.TimeZoneStruct = TimeZoneWriter.Write(new TimeZoneEx { Bias = -240 });
+                });
+
+                AppointmentMessage stored = new AppointmentMessage(lease.OpenMessageEx(id));
+                List<IRecurrencePatternInstance> instances = RecurrencePatternIteratorFactory.CreateIterator(context, stored, new RecurrencePatternReader(stored.AppointmentRecur).ParsePattern(), TimeZoneReader.Parse(stored.TimeZoneStruct))
+                    .GetInstances(monday.AddDays(-1).ToUniversalTime(), monday.AddDays(30).ToUniversalTime()).ToList();
+                Assert.Equal(new[] { monday.AddHours(5), monday.AddDays(1).AddHours(5) }, instances.Select(x => x.StartDateUtc));
             }
         }
     }

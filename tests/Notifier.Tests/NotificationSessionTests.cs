@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using LorvoNo.Connector;
@@ -73,15 +74,39 @@ namespace Notifier.Tests
         }
 
         /// <summary>
+        /// A consumer whose channel is gone (its connector has ended) does not keep a worker's
+        /// records from the consumer registered after it.
+        /// </summary>
+        [Fact]
+        public void AConsumerThatIsGoneDoesNotStopDeliveryToTheNext()
+        {
+            var service = new NotificationSessionService();
+            Register(new NotificationConsumerCallback(new NotificationConsumer(null)), service.RegisterConsumer).Abort();
+            var consumer = new NotificationConsumer(null);
+            var dispatched = new BlockingCollection<Tuple<int, MessageFolderType, EntryId, MessageAction>>();
+            consumer.DispatchMessage += (storeId, folder, messageId, action) => dispatched.Add(Tuple.Create(storeId, folder, messageId, action));
+            Register(new NotificationConsumerCallback(consumer), service.RegisterConsumer);
+
+            service.EnqueueNotification(new List<NotificationRecord> {
+                new NotificationRecord { StoreId = 5, FolderId = (int)MessageFolderType.Appointment, MessageId = "0aff", ActionId = (int)MessageAction.Added } });
+
+            Tuple<int, MessageFolderType, EntryId, MessageAction> received;
+            Assert.True(dispatched.TryTake(out received, TimeSpan.FromSeconds(20)));
+            Assert.Equal(Tuple.Create(5, MessageFolderType.Appointment, new EntryId(new byte[] { 0x0a, 0xff }), MessageAction.Added), received);
+        }
+
+        /// <summary>
         /// Registers a party with the session the way its duplex channel would: the session takes
         /// the callback from the operation context.
         /// </summary>
-        static void Register(Proxy.INotificationSessionCallback callback, Action register)
+        static SessionCallbackChannel Register(Proxy.INotificationSessionCallback callback, Action register)
         {
-            using (new OperationContextScope(new OperationContext(new SessionCallbackChannel(callback))))
+            var channel = new SessionCallbackChannel(callback);
+            using (new OperationContextScope(new OperationContext(channel)))
             {
                 register();
             }
+            return channel;
         }
     }
 }

@@ -11,22 +11,27 @@ namespace Notifier.Tests
     /// <summary>
     /// Stands where the duplex session's callback channel stands in the manager: Mono's
     /// OperationContext hands this object out as the callback, and each call goes on to a 013
-    /// callback the way the wire would carry it, through the data contracts of both sides.
+    /// callback the way the wire would carry it, through the data contracts of both sides. Once
+    /// aborted, as when the party's process has ended, every call fails as on an aborted channel.
     /// </summary>
     class SessionCallbackChannel : Service.INotificationSessionCallback, IContextChannel
     {
         readonly Proxy.INotificationSessionCallback target;
+        bool aborted;
 
         public SessionCallbackChannel(Proxy.INotificationSessionCallback target)
         {
             this.target = target;
         }
 
-        public void PingCallback() => target.PingCallback();
+        public void PingCallback() => Target.PingCallback();
 
-        public void Notify(Service.NotificationRecord[] records) => target.Notify(Carry<Proxy.NotificationRecord[]>(records));
+        public void Notify(Service.NotificationRecord[] records) => Target.Notify(Carry<Proxy.NotificationRecord[]>(records));
 
-        public bool NotifyProducer(Service.NotificationProducerCommand command) => target.NotifyProducer(Carry<Proxy.NotificationProducerCommand>(command));
+        public bool NotifyProducer(Service.NotificationProducerCommand command) => Target.NotifyProducer(Carry<Proxy.NotificationProducerCommand>(command));
+
+        Proxy.INotificationSessionCallback Target =>
+            aborted ? throw new CommunicationObjectAbortedException("The callback channel has been aborted.") : target;
 
         static T Carry<T>(object value)
         {
@@ -45,10 +50,10 @@ namespace Notifier.Tests
         public IOutputSession OutputSession => null;
         public EndpointAddress RemoteAddress => null;
         public string SessionId => null;
-        public CommunicationState State => CommunicationState.Opened;
+        public CommunicationState State => aborted ? CommunicationState.Closed : CommunicationState.Opened;
         public IExtensionCollection<IContextChannel> Extensions => null;
         public T GetProperty<T>() where T : class => null;
-        public void Abort() { }
+        public void Abort() { aborted = true; }
         public void Close() { }
         public void Close(TimeSpan timeout) { }
         public IAsyncResult BeginClose(AsyncCallback callback, object state) => throw new NotSupportedException();

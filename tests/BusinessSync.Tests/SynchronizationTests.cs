@@ -77,6 +77,25 @@ namespace BusinessSync.Tests
 
             Assert.True(Loopback.WaitFor(() => fixture.Appointments("Cancelled visit").Count == 0), "the appointment was not removed");
         }
+
+        [Fact]
+        public void AppointmentHandedToAnotherEmployeeLeavesTheMailboxAlthoughACustomerHasNoContactPerson()
+        {
+            // Ann also handles Nordic (5), which has no contact person yet; Bob (4) is an employee
+            // without a mailbox.
+            fixture.ExecuteSql("INSERT INTO Associate (AssociateNo, Name, EmployeeNo) VALUES (4, 'Bob', 2);" +
+                "INSERT INTO Associate (AssociateNo, Name, Responsible) VALUES (5, 'Nordic', 1);" +
+                "INSERT INTO Appointment (AppointmentAssociateNo, Description, ExternalProcessing, FromDate, FromTime, ToDate, ToTime) " +
+                "VALUES (1, 'Handed over', 2, @p0, 1100, @p0, 1200)", Tomorrow);
+            Assert.True(Loopback.WaitFor(() => fixture.Appointments("Handed over").Count == 1), "the appointment did not reach the mailbox");
+
+            // The change feed reports the appointment as Bob's; only the synchronization run of Ann
+            // finds it gone from her appointments.
+            fixture.ExecuteSql("UPDATE Appointment SET AppointmentAssociateNo = 4 WHERE Description = 'Handed over'");
+            fixture.Engine.Synchronize();
+
+            Assert.True(Loopback.WaitFor(() => fixture.Appointments("Handed over").Count == 0), "the appointment was not removed");
+        }
     }
 
     public class DateTimeConverterTests

@@ -594,12 +594,12 @@ namespace Galbemex.Business.Synchronizer.VBus.Agent
         if (appointment == null) return null;
                 
         // Return item
-        return new VBusMessageContext(this, user.Id, LoadAppointmentExtraData(user, appointment), false) as IMessageHandle;
+        return new VBusMessageContext(this, user.Id, LoadAppointmentExtraData(user, appointment), false);
       }
       else
       {
         // This is a new item, see if we can create it..
-        return new VBusMessageContext(this, user.Id, new DALService.Appointment(), true) as IMessageHandle;        
+        return new VBusMessageContext(this, user.Id, new DALService.Appointment(), true);        
       }
     }
 
@@ -618,11 +618,11 @@ namespace Galbemex.Business.Synchronizer.VBus.Agent
         if (email == null) return null;
         
         // Return item
-        return new VBusMessageContext(this, user.Id, email, false) as IMessageHandle;
+        return new VBusMessageContext(this, user.Id, email, false);
       }
 
       // Final return
-      return new VBusMessageContext(this, user.Id, new DALService.EMailDocument(), true) as IMessageHandle;
+      return new VBusMessageContext(this, user.Id, new DALService.EMailDocument(), true);
     }
     
 

@@ -518,7 +518,7 @@ namespace Galbemex.Crm.Synchronizer.Exchange.Agent
                 }
                 else
                 {
-                    var candidateRecipient = recipients.FirstOrDefault(s => (MeetingResponseType?)s.ResponseType == MeetingResponseType.Organizer);
+                    var candidateRecipient = recipients.FirstOrDefault(s => s.ResponseType == MeetingResponseType.Organizer);
                     if ( candidateRecipient != null )
                     {
                         senderAddress = candidateRecipient.Address;
@@ -1188,7 +1188,7 @@ namespace Galbemex.Crm.Synchronizer.Exchange.Agent
 
             // "Has attendees" ignores declined attendees. It is used only to keep a source
             // non-meeting occurrence or exception as a meeting.
-            var hasAttendees = meetingInformation != null && meetingInformation.Attendees != null && meetingInformation.Attendees.Where(a => (Shared.Interfaces.SharedMeetingAttendeeStatus)a.ResponseStatus != Shared.Interfaces.SharedMeetingAttendeeStatus.Declined ).Any();
+            var hasAttendees = meetingInformation != null && meetingInformation.Attendees != null && meetingInformation.Attendees.Where(a => a.ResponseStatus != Shared.Interfaces.SharedMeetingAttendeeStatus.Declined ).Any();
 
             if ( meetingInformation != null && ( meetingInformation.IsMeeting || ( CustomPropertiesHelper.HasProperty(message.Appointment, AppointmentSchema.AppointmentType) && ( message.Appointment.AppointmentType == AppointmentType.Occurrence || message.Appointment.AppointmentType == AppointmentType.Exception ) && hasAttendees != false ) ) )
             {

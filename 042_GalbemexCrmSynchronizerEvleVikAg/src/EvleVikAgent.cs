@@ -248,7 +248,7 @@ namespace Galbemex.Crm.Synchronizer.EvleVik.Agent
                 // This query is built only when the engine has an id mapper. Without it, move
                 // detection and unlink cleanup do nothing.
                 this.guidLookupQuery = new JournalQuery(
-                    (IJournalSource)engine.IdMapperProvider,
+                    engine.IdMapperProvider,
                     JournalQuery<EvleVikIdMapping>.Field<EvleVikIdMapping>(x => x.UniqueGuid) == JournalQuery.PlaceHolder<string>("evlevik_unique_guid"));
             }
 

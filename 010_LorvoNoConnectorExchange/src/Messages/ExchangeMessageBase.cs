@@ -334,7 +334,7 @@ namespace LorvoNo.Connector.Exchange.Messages
 			{
 				try
 				{
-					return ((Interface.Message)divertedMessage).GetCustomProperty(name, true);
+					return divertedMessage.GetCustomProperty(name, true);
 				}
 				catch (Exception ex)
 				{
@@ -347,7 +347,7 @@ namespace LorvoNo.Connector.Exchange.Messages
 			{
 				try
 				{
-					return ((Interface.Message)message).GetCustomProperty(name, true);
+					return message.GetCustomProperty(name, true);
 				}
 				catch (Exception ex)
 				{
@@ -369,7 +369,7 @@ namespace LorvoNo.Connector.Exchange.Messages
 			{
 				try
 				{
-					((Interface.Message)divertedMessage).SetCustomProperty(name, value);
+					divertedMessage.SetCustomProperty(name, value);
 				}
 				catch (Exception ex)
 				{
@@ -381,7 +381,7 @@ namespace LorvoNo.Connector.Exchange.Messages
 			{
 				try
 				{
-					((Interface.Message)message).SetCustomProperty(name, value);
+					message.SetCustomProperty(name, value);
 				}
 				catch (Exception ex)
 				{
@@ -463,7 +463,7 @@ namespace LorvoNo.Connector.Exchange.Messages
 		{
 			if (divertedMessage != null)
 			{
-				((Interface.Message)divertedMessage).Dispose();
+				divertedMessage.Dispose();
 				divertedMessage = null;
 			}
 

@@ -98,7 +98,7 @@ namespace LorvoNo.Connector.Exchange.Messages
             {
                 PropertyBucket bucket = null;
                 // Values whose tag has no registered bucket are ignored rather than added.
-                if (propertyTagMap.TryGetValue((uint)value.PropTag, out bucket))
+                if (propertyTagMap.TryGetValue(value.PropTag, out bucket))
                 {
                     // The union object is stored as given, not copied.
                     bucket.Value = value.Value;
@@ -183,7 +183,7 @@ namespace LorvoNo.Connector.Exchange.Messages
             }
             else
             {
-                result = (uint)propTag.PropertyTag;
+                result = propTag.PropertyTag;
             }
 
             // if our tag is not valid, throw an exception

@@ -9,26 +9,26 @@ namespace LorvoNo.Connector.Exchange.Messages.Properties
 		private static readonly uint TypeMask = 0xFFFF;
 		public static uint PropType(uint ulPropTag)
 		{
-			return (uint) (ulPropTag & TypeMask);
+			return ulPropTag & TypeMask;
 		}
 
 		public static uint PropId(uint ulPropTag)
 		{
-			return (uint) (ulPropTag >> 16);
+			return ulPropTag >> 16;
 		}
 
 		public static uint PropTag(uint ulPropType, uint ulPropId)
 		{
 			// The type is not masked, so a type above 0xFFFF would spill into the id bits.
 			// Example: type 0x001F with id 0x0037 gives 0x0037001F.
-			return (uint) ((ulPropId << 16) | ulPropType);
+			return (ulPropId << 16) | ulPropType;
 		}
 
 		public static uint ChangePropType(uint ulPropTag, uint ulPropType)
 		{
 			// Keeps the id half and swaps the type, e.g. 0x0037001F with type 0x001E becomes
 			// 0x0037001E.
-			return (uint) (((uint) (0xFFFF0000) & ulPropTag) | ulPropType);
+			return (0xFFFF0000 & ulPropTag) | ulPropType;
 		}
 	}
 }

@@ -178,7 +178,7 @@ namespace LorvoNo.Connector.Exchange.Recurrence.Iterators
             }
 
             // handle modified instances
-            ExchangeMessageAttachmentElement[] attachments = ((ExchangeMessage)message.Message).GetAttachments();
+            ExchangeMessageAttachmentElement[] attachments = message.Message.GetAttachments();
 
             if (attachments == null)
                 return ret;
@@ -194,9 +194,9 @@ namespace LorvoNo.Connector.Exchange.Recurrence.Iterators
                 // marked deleted.
                 try
                 {
-                    using (ExchangeAppointmentMessage exceptionInstance = ((ExchangeMessage)message.Message).OpenAppointmentAttachment(attachment.Index))
+                    using (ExchangeAppointmentMessage exceptionInstance = message.Message.OpenAppointmentAttachment(attachment.Index))
                     {
-                        ((ExchangeMessage)exceptionInstance).SetInstanceOnMessage(true);
+                        exceptionInstance.SetInstanceOnMessage(true);
 
                         // The base date is converted to local time and cut to midnight so it
                         // compares equal to the day-only OriginalDate of the deleted slots.
@@ -330,7 +330,7 @@ namespace LorvoNo.Connector.Exchange.Recurrence.Iterators
             pattern.ModifiedInstanceDates.Sort();
 
             /* delete the exception attachment */
-            ((ExchangeMessage)message.Message).DeleteAttachment(exception.Index);
+            message.Message.DeleteAttachment(exception.Index);
         }
 
         /// <summary>
@@ -343,7 +343,7 @@ namespace LorvoNo.Connector.Exchange.Recurrence.Iterators
             if (exception.Deleted)
                 return null;
 
-            return ((ExchangeMessage)message.Message).OpenAppointmentAttachment(exception.Index) as T;
+            return message.Message.OpenAppointmentAttachment(exception.Index) as T;
         }
 
         /// <summary>

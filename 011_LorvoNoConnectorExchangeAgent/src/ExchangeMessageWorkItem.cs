@@ -207,22 +207,22 @@ namespace LorvoNo.Connector.Exchange.Agent
         {
             base.Deserialize(reader);
 
-            JournalRecordTupleReader t = reader.Record;
+            JournalRecordTupleReader tuple = reader.Record;
             // Throws if the reader's source is not an ExchangeMessageWorkItemJournalSource, since
             // the cast result is used without a check.
-            ExchangeAgentBase ex = (reader.Source as ExchangeMessageWorkItemJournalSource).Agent;
+            ExchangeAgentBase agent = (reader.Source as ExchangeMessageWorkItemJournalSource).Agent;
 
-            this.source = ex;
+            this.source = agent;
 
-            this.messageStoreId = (int)t.IntegerAt(1);
+            this.messageStoreId = (int)tuple.IntegerAt(1);
             // The store is looked up again from the agent, because a journal row keeps only the
             // id.
-            this.messageStore = ex.FindUser((int)t.IntegerAt(1));
-            this.folder = (MessageFolderType)(int)t.IntegerAt(0);
-            this.id = new EntryId(t.BinaryAt(2));
+            this.messageStore = agent.FindUser((int)tuple.IntegerAt(1));
+            this.folder = (MessageFolderType)(int)tuple.IntegerAt(0);
+            this.id = new EntryId(tuple.BinaryAt(2));
 
             // Leaves the reader positioned after the three columns this type owns.
-            t.Seek(3);
+            tuple.Seek(3);
         }
     }
 }

@@ -112,10 +112,10 @@ namespace Galbemex.CRM.DAL.ConfigExtensions
         {
             try
             {
-                List<EmployeeInfo> result2 = new List<EmployeeInfo>();
-                Result res2 = employeeCrud.ReadAllActive(result2);
+                List<EmployeeInfo> employees = new List<EmployeeInfo>();
+                Result res = employeeCrud.ReadAllActive(employees);
                 return
-                    result2.Select(
+                    employees.Select(
                         e=>new CrmUser(){Id = e.EmployeeNo, DisplayName = e.Name,Email =  e.InternalEmailAddress ?? e.PrivateEmailAddress ,NickName =  e.NickName}).Cast<Synchronizer.Configurator.Contracts.Crm.ICrmUser>().ToList();
 
             }

@@ -78,7 +78,7 @@ namespace Galbemex.Crm.Synchronizer.Exchange.Agent
         /// </summary>
         public override string ToStringIdentifier()
         {
-            return "UserId = " + this.MessageStorageId + ", Folder = " + (WellKnownFolderName) this.folder + ", EntryId = " + this.id.ToString();
+            return "UserId = " + this.MessageStorageId + ", Folder = " + this.folder + ", EntryId = " + this.id.ToString();
         }
 
         public IQueueAgent Agent { get { return source; } }
@@ -139,17 +139,17 @@ namespace Galbemex.Crm.Synchronizer.Exchange.Agent
         public override void Deserialize(JournalRecordReader reader)
         {
             base.Deserialize(reader);
-            var t = reader.Record;
+            var tuple = reader.Record;
             // The source must be an ExchangeMessageWorkItemJournalSource, or this line throws.
-            var s = (reader.Source as ExchangeMessageWorkItemJournalSource).Agent;
-            source = s;
+            var agent = (reader.Source as ExchangeMessageWorkItemJournalSource).Agent;
+            source = agent;
             // Reads by index, so store comes from column 1 and folder from column 0 whatever order
             // they are read in.
-            MessageStorageId = (int) t.IntegerAt(1);
-            folder = (WellKnownFolderName) t.IntegerAt(0);
-            id = t.StringAt(2);
+            MessageStorageId = (int) tuple.IntegerAt(1);
+            folder = (WellKnownFolderName) tuple.IntegerAt(0);
+            id = tuple.StringAt(2);
             // Moves past the three Exchange columns, so whatever reads next starts after them.
-            t.Seek(3);
+            tuple.Seek(3);
         }
     }
 

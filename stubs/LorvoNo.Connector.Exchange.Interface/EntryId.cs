@@ -72,12 +72,12 @@ namespace LorvoNo.Connector.Exchange.Interface
 
         public override int GetHashCode()
         {
-            int num = 0;
+            int hash = 0;
             foreach (byte b in id)
             {
-                num = b + num * 33;
+                hash = b + hash * 33;
             }
-            return num;
+            return hash;
         }
 
         public override string ToString()

@@ -13,7 +13,7 @@ namespace Galbemex.CRM.DAL.CRUD
         /// Field id of the activity category, read into Category and used as a filter in the range
         /// query.
         /// </summary>
-        private const int ActivityCategoryField = 15511448;
+        private const int ActivityCategoryField = (int)Activity_Properties.ACT_Category;
 
         private ActivityCategoryCRUD categoryCrud;
 
@@ -1278,10 +1278,10 @@ namespace Galbemex.CRM.DAL.CRUD
             object emailaddresses = emails.ToArray();
             int res = tmcomp.bcSynchronizeAttendeesFromSynchronizer(IsExternal(tmcomp, activity), activity.UniqueGUID, ref emailaddresses);
 
-            var res2 = GenericCRUD<AttendeeInfo>.GetAll(Context, CRMFieldID.ATTENDEE_ACTNO, activity.ActivityNo);
+            var attendees = GenericCRUD<AttendeeInfo>.GetAll(Context, CRMFieldID.ATTENDEE_ACTNO, activity.ActivityNo);
             // Attendee GUIDs are mapped back to Involved entries by exact, case-sensitive email
             // match.
-            res2.ForEach(x =>
+            attendees.ForEach(x =>
             {
                 var involved = activity.Involved.Find(y => y.Email == x.ExternalEmailAddress);
                 if (involved != null)

@@ -84,9 +84,9 @@ namespace Galbemex.Crm.Synchronizer.Exchange.Agent.Services
         {
             // Only the first failing response is reported; earlier deletions in the batch are not
             // rolled back.
-            var result3 = provider.Client.Execute(service => service.DeleteItems(itemIds, mode, SendCancellationsMode.SendToNone, affectedTaskOccurence));
+            var response = provider.Client.Execute(service => service.DeleteItems(itemIds, mode, SendCancellationsMode.SendToNone, affectedTaskOccurence));
 
-            var failure = result3.Result.FirstOrDefault(item => item.ErrorCode != ServiceError.NoError);
+            var failure = response.Result.FirstOrDefault(item => item.ErrorCode != ServiceError.NoError);
 
             if (failure != null)
             {

@@ -183,14 +183,13 @@ namespace Galbemex.Crm.Synchronizer.Exchange.Agent.Services.Autodiscover
 
 		private string[] ReturnNonEmptySettings(IDictionary<UserSettingName, object> settings)
 		{
-			var emptySettings =
+			var nonEmptySettings =
 				from setting in settings
 				let value = (setting.Value ?? string.Empty).ToString()
 				where !string.IsNullOrWhiteSpace(value)
 				select value;
 
-			var emptySettingsArray = emptySettings.ToArray();
-			return emptySettingsArray;
+			return nonEmptySettings.ToArray();
 		}
 
 		private string ReturnServiceUrl

@@ -41,8 +41,6 @@ namespace Galbemex.CRM.DAL.Utils
                     // Establishes and binds the data before use, in that order.
                     ibcn.bcEstablishData();
                     ibcn.bcBindData();
-                    // Required by processes deleting all vafs in a batch, such as
-                    // DeleteCasesFromEmail.
                     ibcn.bcSetDefaultValuesActive(1); // Required by processes deleting all vafs in a batch, such as DeleteCasesFromEmail.
                 }
                 catch (System.Exception exc)

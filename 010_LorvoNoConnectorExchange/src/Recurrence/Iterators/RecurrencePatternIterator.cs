@@ -223,13 +223,13 @@ namespace LorvoNo.Connector.Exchange.Recurrence.Iterators
                         foundExceptionBase.Index = attachment.Index;
                         // The pattern exception is matched by the day of its original date, so
                         // two exceptions moved to the same day each find their own entry.
-                        int exceptionStartDateTime = RecurrencePatternTools.ConvertDateToMinutesLocal(exceptionBaseDate);
-                        exceptionStartDateTime = RecurrencePatternTools.WipeTimeFromMinutes(exceptionStartDateTime);
+                        int exceptionBaseMinutes = RecurrencePatternTools.ConvertDateToMinutesLocal(exceptionBaseDate);
+                        exceptionBaseMinutes = RecurrencePatternTools.WipeTimeFromMinutes(exceptionBaseMinutes);
                         
                         foundExceptionBase.Exception =
                             pattern.Exceptions.Find(delegate(RecurrencePatternException patternExceptionInstance)
                         {
-                            return RecurrencePatternTools.WipeTimeFromMinutes(patternExceptionInstance.OriginalStartDate) == exceptionStartDateTime;
+                            return RecurrencePatternTools.WipeTimeFromMinutes(patternExceptionInstance.OriginalStartDate) == exceptionBaseMinutes;
                         });
                     }
                 }

@@ -21,6 +21,11 @@ namespace Mapi.Tests
     /// </summary>
     public class ConnectorTests
     {
+        private static DateTime NextMonday
+        {
+            get { return DateTime.Today.AddDays(7 - ((int)DateTime.Today.DayOfWeek + 6) % 7); }
+        }
+
         private static MessageStoreContext OpenContext(int userId, string address, bool tracking)
         {
             Backend backend = new Backend(true);
@@ -110,7 +115,7 @@ namespace Mapi.Tests
         {
             MessageStoreContext context = OpenContext(0x4D03, "recurrence@mapi.test", false);
             EntryId calendar = context.GetFolderId(MessageFolderType.Appointment);
-            DateTime monday = DateTime.Today.AddDays(7 - ((int)DateTime.Today.DayOfWeek + 6) % 7);
+            DateTime monday = NextMonday;
             int mondayMinutes = RecurrencePatternTools.ConvertDateToMinutesLocal(monday);
             RecurrencePattern pattern = new RecurrencePattern
             {
@@ -169,7 +174,7 @@ namespace Mapi.Tests
         {
             MessageStoreContext context = OpenContext(0x4D04, "moved@mapi.test", false);
             EntryId calendar = context.GetFolderId(MessageFolderType.Appointment);
-            DateTime monday = DateTime.Today.AddDays(7 - ((int)DateTime.Today.DayOfWeek + 6) % 7);
+            DateTime monday = NextMonday;
             int mondayMinutes = RecurrencePatternTools.ConvertDateToMinutesLocal(monday);
             RecurrencePattern pattern = new RecurrencePattern
             {
@@ -228,7 +233,7 @@ namespace Mapi.Tests
         {
             MessageStoreContext context = OpenContext(0x4D05, "fixedzone@mapi.test", false);
             EntryId calendar = context.GetFolderId(MessageFolderType.Appointment);
-            DateTime monday = DateTime.Today.AddDays(7 - ((int)DateTime.Today.DayOfWeek + 6) % 7);
+            DateTime monday = NextMonday;
             int mondayMinutes = RecurrencePatternTools.ConvertDateToMinutesLocal(monday);
             RecurrencePattern pattern = new RecurrencePattern
             {

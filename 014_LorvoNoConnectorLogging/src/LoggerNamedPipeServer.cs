@@ -79,6 +79,8 @@ namespace LorvoNo.Connector.Logging
                         // they may be sent back into this server's own pipe.
                         Logger.LogMethod(LoggingLevel.Warning, "Logging server error: " + e.Message);
                         Logger.LogMethod(LoggingLevel.Debug, "Stacktrace: " + e);
+                        // A pipe that cannot be made now is tried again after a pause, not at once.
+                        Thread.Sleep(TimeSpan.FromSeconds(1));
                     }
                 }
             }

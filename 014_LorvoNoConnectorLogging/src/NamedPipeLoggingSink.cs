@@ -65,7 +65,7 @@ namespace LorvoNo.Connector.Logging
                             if (pipeClient != null)
                                 pipeClient.Dispose();
                             pipeClient = null;
-                            StreamWriter writer2 = File.AppendText(@"c:\temp\vbus.txt");
+                            StreamWriter writer2 = File.AppendText(Path.Combine(Path.GetTempPath(), "vbus.txt"));
                             writer2.WriteLine("Error: " + ee);
                             writer2.Flush();
                             writer2.Close();
@@ -99,7 +99,7 @@ namespace LorvoNo.Connector.Logging
             }
             catch (Exception e)
             {
-                StreamWriter writer2 = File.AppendText(@"c:\temp\vbus.txt");
+                StreamWriter writer2 = File.AppendText(Path.Combine(Path.GetTempPath(), "vbus.txt"));
                 writer2.WriteLine("Error2: " + e);
                 writer2.Flush();
                 writer2.Close();

@@ -37,9 +37,7 @@ namespace Galbemex.CRM.DAL.WCF.Utils
         {
 			// Calculate hash
 			var md5 = MD5.Create();
-			// ASCII encoding turns every non-ASCII character into the same byte, so such strings
-			// can collide.
-			var inputBytes = Encoding.ASCII.GetBytes(input);
+			var inputBytes = Encoding.UTF8.GetBytes(input);
 			var hashBytes = md5.ComputeHash(inputBytes);
 
 			// Convert hash from bytes to string

@@ -37,12 +37,9 @@ namespace Galbemex.Crm.Synchronizer.Exchange.Agent.Messages
         {
             get { return (this.exception.StartDateUtc.ToLocalTime()); }
         }
-        /// <summary>
-        /// Computed from the start time, so it returns the same value as NewStartDate.
-        /// </summary>
         public DateTime NewEndDate
         {
-            get { return (this.exception.StartDateUtc.ToLocalTime()); }
+            get { return (this.exception.EndDateUtc.ToLocalTime()); }
         }
         /// <summary>
         /// The returned handle shares the parent's context, so closing it also releases that lease
